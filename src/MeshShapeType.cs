@@ -1,0 +1,6 @@
+public enum MeshShapeType {
+  Fill,
+  Tube,
+  Box,
+  Ribbon
+}

@@ -1,0 +1,7 @@
+using game_general.Startup;
+
+namespace game_general.Models {
+  interface AppState {
+    LaunchMode launchMode { get; }
+  }
+}

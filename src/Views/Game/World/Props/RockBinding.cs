@@ -1,0 +1,29 @@
+using game_general.Annotations;
+using game_general.Models;
+using game_general.Models.Game.World;
+using game_general.Models.Game.World.Props;
+using com.beltelor.TLPLib.Concurrent;
+using com.beltelor.TLPLib.Extensions;
+using com.beltelor.TLPLib.Functional;
+using UnityEngine;
+using PrefabBindingHack = game_general.Views.PrefabBindingExts;
+
+namespace game_general.Views.Game.World.Props {
+  /// <summary>
+  /// Rock binding; the look comes from RockSO.generate.
+  /// </summary>
+  public class RockInstanceBinding : PooledBinding {
+    public RockSO so;
+    public override void reset() {}
+  }
+  
+  /// <summary>
+  /// The prefab acts as its own binding; instantiate copies it under the given parent.
+  /// </summary>
+  public class RockBinding : RockInstanceBinding, IPooledPrefabBinding<RockInstanceBinding> {
+    public RockInstanceBinding prefabBinding { get { return this; } }
+    public RockInstanceBinding instantiate(Transform parent) {
+      return PrefabBindingHack.doInstantiate(this, parent);
+    }
+  }
+}

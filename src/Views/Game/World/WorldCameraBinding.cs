@@ -1,0 +1,7 @@
+using UnityEngine;
+
+namespace game_general.Views.Game.World {
+  public class WorldCameraBinding: Binding {
+    public Camera camera;
+  }
+}
