@@ -6,7 +6,7 @@ using com.beltelor.TLPLib.Logger;
 using game_general.Injection;
 using game_general.Models;
 using game_general.Networking;
-using game_general.Networking.Messages.Management;
+using static game_general.Networking.Messages.Management;
 using game_general.Routing;
 using game_general.Startup;
 using game_general.Views.Misc;

@@ -2,8 +2,8 @@ using game_general.Models;
 using game_general.Models.Game;
 using game_general.Models.Game.World;
 using game_general.Networking;
-using game_general.Networking.Messages.Game;
-using game_general.Networking.Messages.Messages;
+using static game_general.Networking.Messages.Game;
+using static game_general.Networking.Messages.Messages;
 using game_general.Routing;
 using game_general.Startup;
 using game_general.Views.Misc;
@@ -13,10 +13,10 @@ namespace game_general.Controllers {
   /// Controller when we have joined the the game, but the game isn't initialized yet.
   /// </summary>
   class GameController : EstablishedNetMsgController {
-    readonly Player player;
+    readonly Models.Game.Player player;
 
     public GameController(
-      Router router, UnityDeps deps, Client client, TimeSyncer timeSyncer, Player player
+      Router router, UnityDeps deps, Client client, TimeSyncer timeSyncer, Models.Game.Player player
     ) : base(router, deps, client, timeSyncer) {
       // Setting the app state here makes ConnectionWatcherController treat the app as in a game
       // when deciding whether a pause is matchmaking.
@@ -26,7 +26,7 @@ namespace game_general.Controllers {
       addView(new WaitingView("Waiting for game init...", deps));
     }
 
-    public override bool handleMsg(FromServer msg) =>
+    public override bool handleMsg(Networking.Messages.Messages.FromServer msg) =>
       msg.HasGame && msg.Game.HasInit && init(msg.Game.Init);
 
     bool init(MInit init) {

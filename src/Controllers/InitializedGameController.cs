@@ -15,7 +15,7 @@ using game_general.Models.Game.HUD;
 using game_general.Models.Game.World;
 using game_general.Models.Game.World.Props;
 using game_general.Networking;
-using game_general.Networking.Messages.Game;
+using static game_general.Networking.Messages.Game;
 using game_general.Routing;
 using game_general.Startup;
 using game_general.Utils;
@@ -45,7 +45,7 @@ namespace game_general.Controllers {
          * Create a new game, getting a list of events from the server.
          */
         public InitializedGameController(
-            Router router, UnityDeps deps, Client client, TimeSyncer timeSyncer, Player player, MInit init
+            Router router, UnityDeps deps, Client client, TimeSyncer timeSyncer, Models.Game.Player player, MInit init
         ) : base(router, deps, client, timeSyncer) {
             deps.analytics.AppView("Game Initialized");
             stringsVisitor = new HudView.IWObjectStringsVisitor(deps.bindings.localizedStrings);
@@ -116,8 +116,8 @@ namespace game_general.Controllers {
             // MoveEvt and ObjVisibleEvt are matched before the general InstantEvent and TimedEvent
             // cases, so those two types get their special handling first.
             return Match.match(evt).returning<Future<Unit>>()
-                .when<MoveEvt>(handleMovementEvent)
-                .when<ObjVisibleEvt>(handleObjVisible)
+                .when<Models.Game.Events.MoveEvt>(handleMovementEvent)
+                .when<Models.Game.Events.ObjVisibleEvt>(handleObjVisible)
                 .when((InstantEvent iEvt) => {
                     iEvt.Invoke(gameEventDeps);
                     return Future.successful(F.unit);
@@ -131,14 +131,14 @@ namespace game_general.Controllers {
         /**
          * Merges movements for the same object into a single event.
          */
-        Future<Unit> handleMovementEvent(MoveEvt mEvt) {
+        Future<Unit> handleMovementEvent(Models.Game.Events.MoveEvt mEvt) {
             var path = F.emptyList<Vect2>();
             var positionEvents = new List<Tpl<Vect2, IList<InstantEvent>>>();
 
             var checkNext = true;
             var lastMovesLeft = 0U;
 
-            Act<MoveEvt> handleMove = evt => {
+            Act<Models.Game.Events.MoveEvt> handleMove = evt => {
                 path.Add(evt.to);
                 positionEvents.Add(F.t<Vect2, IList<InstantEvent>>(evt.to, F.ilist<InstantEvent>()));
                 lastMovesLeft = evt.movesLeft;
@@ -156,7 +156,7 @@ namespace game_general.Controllers {
                     () => { checkNext = false; },
                     nextEvt => {
                         Match.matchVoid(nextEvt)
-                            .doWhen((MoveEvt a) => a.objId == mEvt.objId, groupedEvt => {
+                            .doWhen((Models.Game.Events.MoveEvt a) => a.objId == mEvt.objId, groupedEvt => {
                                 handleMove(groupedEvt);
                                 // Shifting takes the grouped event off the stack so it is not
                                 // handled again on its own later.
@@ -180,17 +180,17 @@ namespace game_general.Controllers {
 
             // The path always holds at least the first move, so the NonEmptyROC get cannot fail.
             // The moves left value is taken from the last grouped move.
-            return MoveEvt.Invoke(gameEventDeps, mEvt.objId, NonEmptyROC.fromList(path).get, positionEvents, lastMovesLeft);
+            return Models.Game.Events.MoveEvt.Invoke(gameEventDeps, mEvt.objId, NonEmptyROC.fromList(path).get, positionEvents, lastMovesLeft);
         }
 
-        Future<Unit> handleObjVisible(ObjVisibleEvt ovEvt) {
+        Future<Unit> handleObjVisible(Models.Game.Events.ObjVisibleEvt ovEvt) {
             // The next event is only peeked, not shifted. It is still handled later as a normal
             // event, and is used here only to pick a direction to face.
             Option<Either<Vect2, OwnedObjViewPart>> target =
                 events.peek.flatMap(nextEvt => 
                     Match.match(nextEvt).returning<Option<Either<Vect2, OwnedObjViewPart>>>()
-                    .when((MoveEvt evt) => F.some(F.left<Vect2, OwnedObjViewPart>(evt.to)))
-                    .when((AttackEvt evt) => {
+                    .when((Models.Game.Events.MoveEvt evt) => F.some(F.left<Vect2, OwnedObjViewPart>(evt.to)))
+                    .when((Models.Game.Events.AttackEvt evt) => {
                         return world.getObj(evt.defenderId)
                             .flatMap(a => worldView.viewFor(a).asOwnedObj)
                             .map(op => op.right().l<Vect2>());
@@ -237,7 +237,7 @@ namespace game_general.Controllers {
                         ))
                         .fold( 
                           defaultSelection, 
-                          _ => _.ua((fighter, target) => new Option<IntendedUserSelection>(new IntendedSelectedTarget(fighter.id, new Either<WObjID, Vect2>(target.id)))))
+                          _ => _.ua((fighter, target) => new Option<IntendedUserSelection>(new IntendedSelectedTarget(fighter.id, new Either<Models.Game.WObjID, Vect2>(target.id)))))
                     );
 
                 if (intended.isDefined) {
@@ -294,7 +294,7 @@ namespace game_general.Controllers {
                 },
                 sel => world.intendedSelection.value =
                         new Option<IntendedUserSelection>(
-                            new IntendedSelectedTarget(sel.obj.id, new Either<WObjID, Vect2>(v)))
+                            new IntendedSelectedTarget(sel.obj.id, new Either<Models.Game.WObjID, Vect2>(v)))
             );
         }
 

@@ -1,9 +1,10 @@
 using com.beltelor.TLPLib.Extensions;
 using com.beltelor.TLPLib.Functional;
 using com.beltelor.TLPLib.Logger;
+using game_general.Models;
 using game_general.Models.Login;
 using game_general.Networking.Messages;
-using game_general.Networking.Messages.Management;
+using static game_general.Networking.Messages.Management;
 using game_general.Routing;
 using game_general.Startup;
 using game_general.Views.Login;
@@ -140,7 +141,7 @@ namespace game_general.Controllers {
       client.Send(AutoRegister.CreateBuilder());
     }
 
-    void doLogin(Credentials credentials) {
+    void doLogin(Models.Login.Credentials credentials) {
       client.Send(Login.CreateBuilder().SetCredentials(Msg.write(credentials)));
     }
 
@@ -159,7 +160,7 @@ namespace game_general.Controllers {
       else {
         var data = login.Data;
         model.connectionState.value = LoginModel.ConnectionState.LOGGED_IN;
-        model.credentials.value = new Credentials(
+        model.credentials.value = new Models.Login.Credentials(
           data.Username,
           new SessionToken(data.SessionToken)
       ).some();

@@ -3,7 +3,7 @@ using game_general.Models;
 using game_general.Models.Management;
 using game_general.Networking;
 using game_general.Networking.Messages;
-using game_general.Networking.Messages.Management;
+using static game_general.Networking.Messages.Management;
 using game_general.Routing;
 using game_general.Startup;
 using game_general.Utils.GCM;
@@ -81,7 +81,7 @@ namespace game_general.Controllers {
       return true;
     }
 
-    bool joinGame(Messages.Game.Player player) {
+    bool joinGame(Game.Player player) {
       Log.info($"Join game: {player}");
       router.add(new GameController(router, deps, client, timeSyncer, Msg.parse(player)));
       router.remove(this);

@@ -1,6 +1,6 @@
 using game_general.Networking;
 using game_general.Networking.Messages;
-using game_general.Networking.Messages.Messages;
+using static game_general.Networking.Messages.Messages;
 using game_general.Routing;
 using game_general.Startup;
 

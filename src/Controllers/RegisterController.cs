@@ -6,7 +6,7 @@ using game_general.Models.Login;
 using game_general.Models.Register;
 using game_general.Networking;
 using game_general.Networking.Messages;
-using game_general.Networking.Messages.Management;
+using static game_general.Networking.Messages.Management;
 using game_general.Routing;
 using game_general.Startup;
 using game_general.Views.Login;
@@ -73,7 +73,7 @@ namespace game_general.Controllers {
     void register(string newSessionToken) {
       // Only the username and the session token are saved. The password is never written to
       // preferences.
-      PrefValues.Login.credentials.write(new Credentials(
+      PrefValues.Login.credentials.write(new Models.Login.Credentials(
         model.username.value, new SessionToken(newSessionToken)
       ).some());
       untrackView(view);

@@ -2,9 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Google.ProtocolBuffers;
-using game_general.Networking.Messages.Game;
-using game_general.Networking.Messages.Management;
-using game_general.Networking.Messages.Messages;
+using static game_general.Networking.Messages.Game;
+using static game_general.Networking.Messages.Management;
+using static game_general.Networking.Messages.Messages;
 
 namespace game_general.Networking {
     using com.beltelor.TLPLib;
@@ -194,7 +194,7 @@ namespace game_general.Networking {
             new OwnedObjStatsPart(
                 obj.IsCritical, obj.IsRespawnable, obj.Visibility, obj.MaxHp, parse(obj.Kind));
 
-        public static OwnedObjPart parse(WObject.Types.OwnedObj obj, OwnedObjStatsPart stats) =>
+        public static OwnedObjPart parse(Messages.Game.WObject.Types.OwnedObj obj, OwnedObjStatsPart stats) =>
             new OwnedObjPart(stats, parse(obj.OwnerId), obj.Hp);
         
         public static GivingActionsStatsPart parse(WObjectStats.Types.GivingActions obj) =>
@@ -214,7 +214,7 @@ namespace game_general.Networking {
         public static WarpableObjStatsPart parse(WObjectStats.Types.Warpable obj) =>
             new WarpableObjStatsPart(obj.WarpTime, obj.Cost, obj.PopulationCost, parse(obj.Group));
 
-        public static WarpableObjPart parse(WObject.Types.Warpable obj, WarpableObjStatsPart stats) =>
+        public static WarpableObjPart parse(Messages.Game.WObject.Types.Warpable obj, WarpableObjStatsPart stats) =>
             new WarpableObjPart(stats, obj.WarpState);
 
         static SpecialActionStatsPart parse(WObjectStats.Types.SpecialAction obj) =>
@@ -231,7 +231,7 @@ namespace game_general.Networking {
         static Tpl<WObjKind, URange> parse(WObjectStats.Types.Fighter.Types.AttackOverride ao) =>
             F.t(parse(ao.Kind), parse(ao.Attack));
 
-        static FighterObjPart parse(WObject.Types.Fighter obj, FighterObjStatsPart stats) =>
+        static FighterObjPart parse(Messages.Game.WObject.Types.Fighter obj, FighterObjStatsPart stats) =>
             new FighterObjPart(stats, obj.AttacksLeft, obj.Level);
 
         /// <summary>
@@ -241,7 +241,7 @@ namespace game_general.Networking {
         static MovableObjStatsPart parse(WObjectStats.Types.Movable obj) =>
             new MovableObjStatsPart(Movement.fromAbsolute(obj.MovementRange));
 
-        static MovableObjPart parse(WObject.Types.Movable obj, MovableObjStatsPart stats) =>
+        static MovableObjPart parse(Messages.Game.WObject.Types.Movable obj, MovableObjStatsPart stats) =>
             new MovableObjPart(stats, Movement.fromAbsolute(obj.Movement));
 
         #endregion
@@ -251,7 +251,7 @@ namespace game_general.Networking {
         public static AsteroidStats parse(WObjectStats.Types.Asteroid obj) => 
             new AsteroidStats(parse(obj.Base));
 
-        public static Asteroid parse(WObject.Types.Asteroid obj) =>
+        public static Asteroid parse(Messages.Game.WObject.Types.Asteroid obj) =>
             new Asteroid(
                 parse(obj.Base.Id), parse(obj.Base.Position), parse(obj.Stats), 
                 RxRef.a(obj.Resources), parse(obj.ExtractionSpeed)
@@ -260,19 +260,19 @@ namespace game_general.Networking {
         public static RockStats parse(WObjectStats.Types.Rock obj) =>
             new RockStats(parse(obj.Base));
 
-        public static Rock parse(WObject.Types.Rock obj) =>
+        public static Rock parse(Messages.Game.WObject.Types.Rock obj) =>
             new Rock(parse(obj.Base.Id), parse(obj.Base.Position), parse(obj.Stats));
 
         public static CrystalStats parse(WObjectStats.Types.Crystal obj) =>
             new CrystalStats(parse(obj.Base));
 
-        public static Crystal parse(WObject.Types.Crystal obj) =>
+        public static Crystal parse(Messages.Game.WObject.Types.Crystal obj) =>
             new Crystal(parse(obj.Base.Id), parse(obj.Base.Position), parse(obj.Stats));
 
         public static BrushStats parse(WObjectStats.Types.Brush obj) =>
             new BrushStats(parse(obj.Base));
 
-        public static Brush parse(WObject.Types.Brush obj) =>
+        public static Brush parse(Messages.Game.WObject.Types.Brush obj) =>
             new Brush(parse(obj.Base.Id), parse(obj.Base.Position), parse(obj.Stats));
 
         public static WarpGateStats parse(WObjectStats.Types.WarpGate obj) =>
@@ -283,7 +283,7 @@ namespace game_general.Networking {
         /// The per-instance parts share that stats instance, for example s.ownedObj, and do not
         /// parse it again. Later object parsers follow the same pattern.
         /// </summary>
-        public static WarpGate parse(WObject.Types.WarpGate obj) {
+        public static WarpGate parse(Messages.Game.WObject.Types.WarpGate obj) {
             var s = parse(obj.Stats);
             return new WarpGate(parse(obj.Base.Id), parse(obj.Base.Position), s, parse(obj.Owned, s.ownedObj));
         }
@@ -294,7 +294,7 @@ namespace game_general.Networking {
                 parse(obj.Base), parse(obj.SpecialAction), parse(obj.Owned), parse(obj.Warpable)
             );
 
-        public static Extractor parse(WObject.Types.Extractor obj) {
+        public static Extractor parse(Messages.Game.WObject.Types.Extractor obj) {
             var s = parse(obj.Stats);
             return new Extractor(parse(obj.Base.Id), parse(obj.Base.Position), s, 
                 parse(obj.Owned, s.ownedObj), parse(obj.Warpable, s.warpableObj));
@@ -303,7 +303,7 @@ namespace game_general.Networking {
         public static PopulationTowerStats parse(WObjectStats.Types.PopulationTower obj) =>
             new PopulationTowerStats(parse(obj.Base), parse(obj.Owned), parse(obj.Warpable));
         
-        public static PopulationTower parse(WObject.Types.PopulationTower obj) {
+        public static PopulationTower parse(Messages.Game.WObject.Types.PopulationTower obj) {
             var s = parse(obj.Stats);
             return new PopulationTower(parse(obj.Base.Id), parse(obj.Base.Position), s, 
                 parse(obj.Owned, s.ownedObj), parse(obj.Warpable, s.warpableObj));
@@ -312,7 +312,7 @@ namespace game_general.Networking {
         public static ActionTowerStats parse(WObjectStats.Types.ActionTower obj) =>
             new ActionTowerStats(parse(obj.Base), parse(obj.Owned), parse(obj.Warpable));
         
-        public static ActionTower parse(WObject.Types.ActionTower obj) {
+        public static ActionTower parse(Messages.Game.WObject.Types.ActionTower obj) {
             var s = parse(obj.Stats);
             return new ActionTower(parse(obj.Base.Id), parse(obj.Base.Position), s, 
                 parse(obj.Owned, s.ownedObj), parse(obj.Warpable, s.warpableObj));
@@ -321,7 +321,7 @@ namespace game_general.Networking {
         public static WarpLinkerStats parse(WObjectStats.Types.WarpLinker obj) =>
             new WarpLinkerStats(parse(obj.Base), parse(obj.Owned), parse(obj.Warpable));
         
-        public static WarpLinker parse(WObject.Types.WarpLinker obj) {
+        public static WarpLinker parse(Messages.Game.WObject.Types.WarpLinker obj) {
             var s = parse(obj.Stats);
             return new WarpLinker(parse(obj.Base.Id), parse(obj.Base.Position), s, 
                 parse(obj.Owned, s.ownedObj), parse(obj.Warpable, s.warpableObj));
@@ -330,7 +330,7 @@ namespace game_general.Networking {
         public static SpawnerStats parse(WObjectStats.Types.Spawner obj) =>
             new SpawnerStats(parse(obj.Base), parse(obj.Sized), parse(obj.Owned));
         
-        public static Spawner parse(WObject.Types.Spawner obj) {
+        public static Spawner parse(Messages.Game.WObject.Types.Spawner obj) {
             var s = parse(obj.Stats);
             return new Spawner(parse(obj.Base.Id), parse(obj.Base.Position), s, parse(obj.Owned, s.ownedObj));
         }
@@ -338,7 +338,7 @@ namespace game_general.Networking {
         public static LaserTowerStats parse(WObjectStats.Types.LaserTower obj) =>
             new LaserTowerStats(parse(obj.Fighter), parse(obj.Base), parse(obj.Owned), parse(obj.Warpable), parse(obj.SpecialAction));
 
-        public static LaserTower parse(WObject.Types.LaserTower obj) {
+        public static LaserTower parse(Messages.Game.WObject.Types.LaserTower obj) {
             var s = parse(obj.Stats);
             return new LaserTower(parse(obj.Base.Id), parse(obj.Base.Position), s, 
                 parse(obj.Owned, s.ownedObj), parse(obj.Fighter, s.fighterObj), parse(obj.Warpable, s.warpableObj));
@@ -349,7 +349,7 @@ namespace game_general.Networking {
                 parse(obj.Base),parse(obj.Owned), parse(obj.Warpable), 
                 parse(obj.Fighter), parse(obj.SpecialAction), parse(obj.Movable));
 
-        public static Corvette parse(WObject.Types.Corvette obj) {
+        public static Corvette parse(Messages.Game.WObject.Types.Corvette obj) {
             var s = parse(obj.Stats);
             return new Corvette(parse(obj.Base.Id), parse(obj.Base.Position), s, 
                 parse(obj.Owned, s.ownedObj), parse(obj.Warpable, s.warpableObj), 
@@ -359,7 +359,7 @@ namespace game_general.Networking {
         public static WarpPrismStats parse(WObjectStats.Types.WarpPrism obj) =>
             new WarpPrismStats(parse(obj.Base), parse(obj.Owned), parse(obj.Warpable), parse(obj.SpecialAction), parse(obj.Movable));
         
-        public static WarpPrism parse(WObject.Types.WarpPrism obj) {
+        public static WarpPrism parse(Messages.Game.WObject.Types.WarpPrism obj) {
             var s = parse(obj.Stats);
             return new WarpPrism(parse(obj.Base.Id), parse(obj.Base.Position), s, 
                 parse(obj.Owned, s.ownedObj), parse(obj.Warpable, s.warpableObj), parse(obj.Movable, s.movableObj));
@@ -368,7 +368,7 @@ namespace game_general.Networking {
         public static WaspStats parse(WObjectStats.Types.Wasp obj) =>
             new WaspStats(parse(obj.Base), parse(obj.Owned), parse(obj.Fighter), parse(obj.Movable), parse(obj.Warpable));
         
-        public static Wasp parse(WObject.Types.Wasp obj) {
+        public static Wasp parse(Messages.Game.WObject.Types.Wasp obj) {
             var s = parse(obj.Stats);
             return new Wasp(parse(obj.Base.Id), parse(obj.Base.Position), s, 
                 parse(obj.Owned, s.ownedObj), parse(obj.Fighter, s.fighterObj), parse(obj.Movable, s.movableObj), parse(obj.Warpable, s.warpableObj));
@@ -377,7 +377,7 @@ namespace game_general.Networking {
         public static ScoutStats parse(WObjectStats.Types.Scout obj) =>
             new ScoutStats(parse(obj.Base), parse(obj.Owned), parse(obj.Warpable), parse(obj.Movable));
         
-        public static Scout parse(WObject.Types.Scout obj) {
+        public static Scout parse(Messages.Game.WObject.Types.Scout obj) {
             var s = parse(obj.Stats);
             return new Scout(parse(obj.Base.Id), parse(obj.Base.Position), s,
                 parse(obj.Owned, s.ownedObj), parse(obj.Movable, s.movableObj), parse(obj.Warpable, s.warpableObj));
@@ -386,7 +386,7 @@ namespace game_general.Networking {
         public static RayShipStats parse(WObjectStats.Types.RayShip obj) =>
             new RayShipStats(parse(obj.Base), parse(obj.Owned), parse(obj.Warpable), parse(obj.Fighter), parse(obj.Movable));
         
-        public static RayShip parse(WObject.Types.RayShip obj) {
+        public static RayShip parse(Messages.Game.WObject.Types.RayShip obj) {
             var s = parse(obj.Stats);
             return new RayShip(parse(obj.Base.Id), parse(obj.Base.Position), s,
                 parse(obj.Owned, s.ownedObj), parse(obj.Warpable, s.warpableObj), parse(obj.Fighter, s.fighterObj), parse(obj.Movable, s.movableObj));
@@ -395,7 +395,7 @@ namespace game_general.Networking {
         public static RocketFrigateStats parse(WObjectStats.Types.RocketFrigate obj) =>
                     new RocketFrigateStats(parse(obj.Base), parse(obj.Owned), parse(obj.Warpable), parse(obj.Fighter), parse(obj.Movable), parse(obj.SpecialAction));
 
-        public static RocketFrigate parse(WObject.Types.RocketFrigate obj) {
+        public static RocketFrigate parse(Messages.Game.WObject.Types.RocketFrigate obj) {
             var s = parse(obj.Stats);
             return new RocketFrigate(parse(obj.Base.Id), parse(obj.Base.Position), s,
                 parse(obj.Owned, s.ownedObj), parse(obj.Fighter, s.fighterObj), parse(obj.Movable, s.movableObj), parse(obj.Warpable, s.warpableObj));
@@ -404,7 +404,7 @@ namespace game_general.Networking {
         public static RocketFrigateDeployedStats parse(WObjectStats.Types.RocketFrigateDeployed obj) =>
             new RocketFrigateDeployedStats(parse(obj.Base), parse(obj.Owned), parse(obj.Fighter), parse(obj.SpecialAction));
 
-        public static RocketFrigateDeployed parse(WObject.Types.RocketFrigateDeployed obj) {
+        public static RocketFrigateDeployed parse(Messages.Game.WObject.Types.RocketFrigateDeployed obj) {
             var s = parse(obj.Stats);
             return new RocketFrigateDeployed(parse(obj.Base.Id), parse(obj.Base.Position), s,
                 parse(obj.Owned, s.ownedObj), parse(obj.Fighter, s.fighterObj));
@@ -413,7 +413,7 @@ namespace game_general.Networking {
         public static GunshipStats parse(WObjectStats.Types.Gunship obj) =>
             new GunshipStats(parse(obj.Base), parse(obj.Owned), parse(obj.Warpable), parse(obj.Fighter), parse(obj.Movable));
         
-        public static Gunship parse(WObject.Types.Gunship obj) {
+        public static Gunship parse(Messages.Game.WObject.Types.Gunship obj) {
             var s = parse(obj.Stats);
             return new Gunship(parse(obj.Base.Id), parse(obj.Base.Position), s,
                 parse(obj.Owned, s.ownedObj), parse(obj.Fighter, s.fighterObj), parse(obj.Movable, s.movableObj), parse(obj.Warpable, s.warpableObj));
@@ -422,7 +422,7 @@ namespace game_general.Networking {
         public static FortressStats parse(WObjectStats.Types.Fortress obj) =>
             new FortressStats(parse(obj.Base), parse(obj.Owned), parse(obj.Fighter), parse(obj.Movable), parse(obj.Warpable));
         
-        public static Fortress parse(WObject.Types.Fortress obj) {
+        public static Fortress parse(Messages.Game.WObject.Types.Fortress obj) {
             var s = parse(obj.Stats);
             return new Fortress(parse(obj.Base.Id), parse(obj.Base.Position), s,
                 parse(obj.Owned, s.ownedObj), parse(obj.Fighter, s.fighterObj), parse(obj.Movable, s.movableObj), parse(obj.Warpable, s.warpableObj));
@@ -431,7 +431,7 @@ namespace game_general.Networking {
         public static VPTowerStats parse(WObjectStats.Types.VpTower obj) =>
             new VPTowerStats(parse(obj.Base), parse(obj.Sized), parse(obj.Owned), parse(obj.GivingActions));
         
-        public static VPTower parse(WObject.Types.VpTower obj) {
+        public static VPTower parse(Messages.Game.WObject.Types.VpTower obj) {
             var s = parse(obj.Stats);
             return new VPTower(parse(obj.Base.Id), parse(obj.Base.Position), s, parse(obj.Owned, s.ownedObj));
         }
@@ -441,7 +441,7 @@ namespace game_general.Networking {
         /// case the first match wins. A message with no known variant, for example a kind added on
         /// the server that this client does not know, throws.
         /// </summary>
-        public static IWObject parse(WObject obj) {
+        public static IWObject parse(Messages.Game.WObject obj) {
             if (obj.HasAsteroid) return parse(obj.Asteroid);
             if (obj.HasRock) return parse(obj.Rock);
             if (obj.HasBrush) return parse(obj.Brush);
@@ -498,7 +498,7 @@ namespace game_general.Networking {
         /// message yields an empty builder.
         /// </summary>
         public static HumanWarpables parse(WarpableObjectStats data) {
-            IEnumerable<IEnumerable<IWarpableObjStats>> things = new[] {
+            IEnumerable<IEnumerable<IWarpableObjStats>> things = new IEnumerable<IWarpableObjStats>[] {
                 data.protoOpt(_ => _.HasExtractor, _ => _.Extractor).map(parse).asEnum,
                 data.protoOpt(_ => _.HasPopulationTower, _ => _.PopulationTower).map(parse).asEnum,
                 data.protoOpt(_ => _.HasActionTower, _ => _.ActionTower).map(parse).asEnum,

@@ -44,7 +44,7 @@ namespace game_general.Routing {
       }
     }
 
-    public AppState currentAppState;
+    public AppState currentAppState = InLoginAppState.instance;
 
     readonly List<Controller> _controllers = new List<Controller>();
     readonly List<Tpl<Controller, PendingOperation>> pending = new List<Tpl<Controller, PendingOperation>>();

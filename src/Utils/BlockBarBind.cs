@@ -1,5 +1,6 @@
 using com.beltelor.TLPLib.Binding;
 using com.beltelor.TLPLib.Data;
+using com.beltelor.TLPLib.Functional;
 using com.beltelor.TLPLib.Reactive;
 using game_general.Utils.Behaviours;
 using UnityEngine;
@@ -30,7 +31,7 @@ namespace game_general.Utils {
     }
 
     public static ISubscription bind(
-      this IObservable<System.Tpl<float, uint>> subject, BlockBar bar, bool instant = false
+      this IObservable<Tpl<float, uint>> subject, BlockBar bar, bool instant = false
     ) {
       // The instant mode skips tweening and sets both values straight away.
       if (instant)

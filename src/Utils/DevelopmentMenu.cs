@@ -5,7 +5,7 @@ using com.beltelor.TLPLib.Reactive;
 using com.beltelor.TLPLib.Components;
 using game_general.Models;
 using game_general.Models.Login;
-using game_general.Models.PrefValues;
+using static game_general.Models.PrefValues;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;

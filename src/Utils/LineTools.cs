@@ -8,7 +8,7 @@ namespace game_general.Utils {
     const float EPS = 0.00001f;
 
     public static Vector2[] roundCorners(
-      Vector2[] path, float radius, float minChangeDegrees = 20
+      this Vector2[] path, float radius, float minChangeDegrees = 20
     ) {
       // The threshold is used twice: corners nearer than this to straight are kept sharp, and it
       // is the most any arc step may turn.

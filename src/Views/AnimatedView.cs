@@ -25,12 +25,12 @@ namespace game_general.Views
         /// Emits new minus old count on each change, e.g. 3 to 1 gives -2, so parents can adjust
         /// their own totals.
         /// </summary>
-        public IObservable<int> animationsRunningDiff {
+        public com.beltelor.TLPLib.Reactive.IObservable<int> animationsRunningDiff {
             get { return _animationsRunning.changes().map(t => (int) (t._2 - t._1)); } 
         }
 
-        private readonly IObservable<Unit> _animationsFinished;
-        public IObservable<Unit> animationsFinished { 
+        private readonly com.beltelor.TLPLib.Reactive.IObservable<Unit> _animationsFinished;
+        public com.beltelor.TLPLib.Reactive.IObservable<Unit> animationsFinished { 
             get { return _animationsFinished; } 
         }
 
@@ -105,7 +105,7 @@ namespace game_general.Views
         /// succeeded is not destroyed again.
         /// </summary>
         protected static ISubscription withTween<A>(
-            IObservable<Option<A>> optObs,
+            com.beltelor.TLPLib.Reactive.IObservable<Option<A>> optObs,
             Fn<A, ITweenFuture> onSome,
             Act onNone
         ) {
@@ -138,7 +138,7 @@ namespace game_general.Views
             track(animationsFinished.subscribe(_ => Log.info($"{this} animations finished")));
         }
 
-        private IObservable<Unit> _get_animationsFinished {
+        private com.beltelor.TLPLib.Reactive.IObservable<Unit> _get_animationsFinished {
             // Fires each time the count reaches zero, and also when it is set to zero again.
             get { return animationsRunning.filter(cnt => cnt == 0).discardValue(); }
         }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using game_general.Model;
 using Smooth.Pools;
 using UnityEngine;
 using com.beltelor.TLPLib.Concurrent;

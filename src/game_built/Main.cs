@@ -22,7 +22,7 @@ namespace game_built {
       deps.analytics = new ClientImpl(
         "UA-00000000-0", analyticsClientId, "Endless Horizons", version: "0.1"
       );
-      Startup.Main.startApp(deps, launchMode);
+      game_general.Startup.Main.startApp(deps, launchMode);
     }
 
     /// <summary>

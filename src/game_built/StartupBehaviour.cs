@@ -3,7 +3,6 @@ using com.beltelor.TLPLib.Functional;
 using com.beltelor.TLPLib.Logger;
 using game_general.Models;
 using game_general.Models.Login;
-using game_general.Serialization;
 using game_general.Startup;
 #if UNITY_EDITOR
 using UnityEditor;

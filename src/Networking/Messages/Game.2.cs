@@ -2,7 +2,6 @@
 using pb = global::Google.ProtocolBuffers;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 namespace game_general.Networking.Messages {
-	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 	public static partial class Game {
 		#region Static variables
 		#endregion

@@ -8,13 +8,10 @@ using scg = global::System.Collections.Generic;
 namespace game_general.Networking.Messages {
   #region Messages
 
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public static partial class Game {
 
     #region Nested types
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public sealed partial class WObject : pb::GeneratedMessage<WObject, WObject.Builder> {
-      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
       public sealed partial class Builder : pb::GeneratedBuilder<WObject, Builder> {
         public Builder MergeExtractor(global::game_general.Networking.Messages.Game.WObject.Types.Extractor value) {
           // The null check runs before PrepareBuilder and before any field is written, so a null

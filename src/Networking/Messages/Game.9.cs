@@ -9,11 +9,6 @@ namespace game_general.Networking.Messages {
     #region Messages
     public sealed partial class Event : pb::GeneratedMessage<Event, Event.Builder> {
       public sealed partial class Builder : pb::GeneratedBuilder<Event, Builder> {
-        /// <summary>
-        /// The message being assembled. Every Set, Merge and Clear below runs PrepareBuilder before
-        /// writing to it, so no write bypasses that step.
-        /// </summary>
-        private Event result;
 
         /// <summary>
         /// Replaces any current move wholesale and stores value itself. Call MergeMove to keep

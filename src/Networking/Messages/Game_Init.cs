@@ -4,7 +4,6 @@ using pbc = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
 namespace game_general.Networking.Messages {
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public static partial class Game {
     #region Messages
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -45,7 +44,7 @@ namespace game_general.Networking.Messages {
         /// list of the message under construction, so Add or Remove on it changes what Build
         /// returns.
         /// </summary>
-        public pbc::IPopsicleList<global::Base.Vect2> WarpZoneList {
+        public pbc::IPopsicleList<Base.Vect2> WarpZoneList {
           // PrepareBuilder returns the message whose lists are edited. Returning result without it
           // would skip the step that every other mutator takes first.
           get { return PrepareBuilder().warpZone_; }
@@ -57,14 +56,14 @@ namespace game_general.Networking.Messages {
         public int WarpZoneCount {
           get { return result.WarpZoneCount; }
         }
-        public global::Base.Vect2 GetWarpZone(int index) {
+        public Base.Vect2 GetWarpZone(int index) {
           return result.GetWarpZone(index);
         }
         /// <summary>
         /// index must name an existing entry. Set replaces an element in place and never grows the
         /// list; use AddWarpZone to append.
         /// </summary>
-        public Builder SetWarpZone(int index, global::Base.Vect2 value) {
+        public Builder SetWarpZone(int index, Base.Vect2 value) {
           pb::ThrowHelper.ThrowIfNull(value, "value");
           PrepareBuilder();
           result.warpZone_[index] = value;
@@ -74,19 +73,19 @@ namespace game_general.Networking.Messages {
         /// Build runs here, so the sub-builder's required fields must already be set or this call
         /// throws.
         /// </summary>
-        public Builder SetWarpZone(int index, global::Base.Vect2.Builder builderForValue) {
+        public Builder SetWarpZone(int index, Base.Vect2.Builder builderForValue) {
           pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
           PrepareBuilder();
           result.warpZone_[index] = builderForValue.Build();
           return this;
         }
-        public Builder AddWarpZone(global::Base.Vect2 value) {
+        public Builder AddWarpZone(Base.Vect2 value) {
           pb::ThrowHelper.ThrowIfNull(value, "value");
           PrepareBuilder();
           result.warpZone_.Add(value);
           return this;
         }
-        public Builder AddWarpZone(global::Base.Vect2.Builder builderForValue) {
+        public Builder AddWarpZone(Base.Vect2.Builder builderForValue) {
           pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
           PrepareBuilder();
           result.warpZone_.Add(builderForValue.Build());
@@ -96,7 +95,7 @@ namespace game_general.Networking.Messages {
         /// Appends in enumeration order after any existing entries. Clear first to replace the
         /// whole list.
         /// </summary>
-        public Builder AddRangeWarpZone(scg::IEnumerable<global::Base.Vect2> values) {
+        public Builder AddRangeWarpZone(scg::IEnumerable<Base.Vect2> values) {
           PrepareBuilder();
           result.warpZone_.Add(values);
           return this;
@@ -107,40 +106,40 @@ namespace game_general.Networking.Messages {
           return this;
         }
 
-        public pbc::IPopsicleList<global::Base.Vect2> VisiblePointsList {
+        public pbc::IPopsicleList<Base.Vect2> VisiblePointsList {
           get { return PrepareBuilder().visiblePoints_; }
         }
         public int VisiblePointsCount {
           get { return result.VisiblePointsCount; }
         }
-        public global::Base.Vect2 GetVisiblePoints(int index) {
+        public Base.Vect2 GetVisiblePoints(int index) {
           return result.GetVisiblePoints(index);
         }
-        public Builder SetVisiblePoints(int index, global::Base.Vect2 value) {
+        public Builder SetVisiblePoints(int index, Base.Vect2 value) {
           pb::ThrowHelper.ThrowIfNull(value, "value");
           PrepareBuilder();
           result.visiblePoints_[index] = value;
           return this;
         }
-        public Builder SetVisiblePoints(int index, global::Base.Vect2.Builder builderForValue) {
+        public Builder SetVisiblePoints(int index, Base.Vect2.Builder builderForValue) {
           pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
           PrepareBuilder();
           result.visiblePoints_[index] = builderForValue.Build();
           return this;
         }
-        public Builder AddVisiblePoints(global::Base.Vect2 value) {
+        public Builder AddVisiblePoints(Base.Vect2 value) {
           pb::ThrowHelper.ThrowIfNull(value, "value");
           PrepareBuilder();
           result.visiblePoints_.Add(value);
           return this;
         }
-        public Builder AddVisiblePoints(global::Base.Vect2.Builder builderForValue) {
+        public Builder AddVisiblePoints(Base.Vect2.Builder builderForValue) {
           pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
           PrepareBuilder();
           result.visiblePoints_.Add(builderForValue.Build());
           return this;
         }
-        public Builder AddRangeVisiblePoints(scg::IEnumerable<global::Base.Vect2> values) {
+        public Builder AddRangeVisiblePoints(scg::IEnumerable<Base.Vect2> values) {
           PrepareBuilder();
           result.visiblePoints_.Add(values);
           return this;

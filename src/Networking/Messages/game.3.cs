@@ -6,7 +6,6 @@ using pbc = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
 namespace game_general.Networking.Messages {
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public static partial class Game {
     #region Messages
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using com.beltelor.TLPLib.Extensions;
+using com.beltelor.TLPLib.Functional;
 using com.beltelor.TLPLib.Utilities;
 
 namespace game_general.Utils.MeshGenerators {

@@ -2,7 +2,7 @@ using System;
 using com.beltelor.TLPLib.Extensions;
 using game_general.Annotations;
 using game_general.Models;
-using game_general.Models.Game.World.OwnedObjPart;
+using static game_general.Models.Game.World.OwnedObjPart;
 using game_general.Utils.Behaviours;
 using UnityEngine;
 using UnityEngine.Serialization;

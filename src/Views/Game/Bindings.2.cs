@@ -17,7 +17,7 @@ namespace game_general.Views.Game {
     }
 
     public HudInstanceBinding instantiate(Transform parent) {
-      return prefabBinding.doInstantiate(parent);
+      return this.doInstantiate(parent);
     }
   }
 

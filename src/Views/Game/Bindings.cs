@@ -11,7 +11,7 @@ namespace game_general.Views.Game {
     public PlayerElementInstanceBinding prefabBinding { get { return this; } }
 
     public PlayerElementInstanceBinding instantiate(Transform parent) {
-      return prefabBinding.doInstantiate(parent);
+      return this.doInstantiate(parent);
     }
   }
 

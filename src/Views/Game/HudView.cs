@@ -32,10 +32,10 @@ namespace game_general.Views.Game {
   /// </summary>
   class HudView : View<HudInstanceBinding> {
     readonly Client analytics;
-    public readonly IObservable<IWarpableObjStats> warpableClicked;
-    public readonly IObservable<HudAction> actionClicked;
-    public readonly IObservable<Option<IWObject>> nextUnitClicked;
-    public readonly IObservable<Unit> concedeClicked;
+    public readonly com.beltelor.TLPLib.Reactive.IObservable<IWarpableObjStats> warpableClicked;
+    public readonly com.beltelor.TLPLib.Reactive.IObservable<HudAction> actionClicked;
+    public readonly com.beltelor.TLPLib.Reactive.IObservable<Option<IWObject>> nextUnitClicked;
+    public readonly com.beltelor.TLPLib.Reactive.IObservable<Unit> concedeClicked;
     
     readonly ActionButtonView slot1;
     readonly ActionButtonView slot2;
@@ -46,7 +46,7 @@ namespace game_general.Views.Game {
 
     public HudView(GameST game, WorldM world, HudModel hud, Canvas uiCanvas, 
       BindingsRegistry.Game.Hud prefabs, LocalizedStrings strings, OwnerColorer colorer,
-      WorldInstanceBinding.OwnedObjectData ownedObjectData, IObservable<HudActionInvalidity> invalidAction,
+      WorldInstanceBinding.OwnedObjectData ownedObjectData, com.beltelor.TLPLib.Reactive.IObservable<HudActionInvalidity> invalidAction,
       Client analytics
     ) : base(uiCanvas, prefabs.hud) {
       this.analytics = analytics;
@@ -290,7 +290,7 @@ namespace game_general.Views.Game {
         }).getOrElse(0);
         // Nothing to spend, so all highlights are cleared.
         if (pushing == 0) {
-          binding.actionBar.withEachElemet(a => a.disableHighlights());
+          binding.actionBar.withEachElemet<ActionBlockBarElement>(a => a.disableHighlights());
           return;
         }
         else if (pushing < 1){
@@ -303,11 +303,11 @@ namespace game_general.Views.Game {
         // element turns red.
         if (currentActions >= pushing) {
           for (var i = 0; i < pushing; i++) {
-            binding.actionBar.withIndElemet((int) currentActions - 1 - i, a => a.enablePriceHighlight());
+            binding.actionBar.withIndElemet<ActionBlockBarElement>((int) currentActions - 1 - i, a => a.enablePriceHighlight());
           }
         }
         else {
-          binding.actionBar.withEachElemet(a => a.enableRedHighlight());
+          binding.actionBar.withEachElemet<ActionBlockBarElement>(a => a.enableRedHighlight());
         }
       }));
       // ---------------------------------------------------------------------------
@@ -357,7 +357,7 @@ namespace game_general.Views.Game {
     /// Pushes every value of "what" through as it comes. Each pulse of "when" pushes the last such
     /// value again. Pulses that arrive before "what" has produced anything push nothing.
     /// </summary>
-    IObservable<A> pushWhen<A>(IObservable<A> what, IObservable<Unit> when) =>
+    com.beltelor.TLPLib.Reactive.IObservable<A> pushWhen<A>(com.beltelor.TLPLib.Reactive.IObservable<A> what, com.beltelor.TLPLib.Reactive.IObservable<Unit> when) =>
     new Observable<A>(obs => {
       Option<A> last = F.none<A>();
       var sub = what.subscribe(val => {
@@ -764,7 +764,7 @@ namespace game_general.Views.Game {
            F.some(new TopBarInfo(obj.accept(stringsVisitor).title, hpOpt, resourcesOpt, color, F.some(obj), moreInfoText))));
     }
 
-    void bindUnitInfo(UnitInfoBinding b, IObservable<Option<TopBarInfo>> obs, GameST game) {
+    void bindUnitInfo(UnitInfoBinding b, com.beltelor.TLPLib.Reactive.IObservable<Option<TopBarInfo>> obs, GameST game) {
       var moreInfoToggled = RxRef.a(false);
       track(b.moreInfoButton.onClick.subscribe(_ => { moreInfoToggled.value = !moreInfoToggled.value;}));
       track(moreInfoToggled.subscribe(on => 
@@ -842,7 +842,7 @@ namespace game_general.Views.Game {
     /// <summary>
     /// Stream of movable objects that user could still use in this round
     /// </summary>
-    IObservable<Option<IWObject>> nextUnitObs(ButtonView button, GameST game, WorldM world) {
+    com.beltelor.TLPLib.Reactive.IObservable<Option<IWObject>> nextUnitObs(ButtonView button, GameST game, WorldM world) {
       var emmitedUnits = new HashSet<IWObject>();
       bool unitSelectable(IWObject obj) {
         return emmitedUnits.Contains(obj) == false ?

@@ -15,7 +15,7 @@ namespace game_general.Views.Game {
     }
 
     public UnitInfoInstanceBinding instantiate(Transform parent) {
-      return prefabBinding.doInstantiate(parent);
+      return this.doInstantiate(parent);
     }
   }
 

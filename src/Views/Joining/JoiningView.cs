@@ -6,8 +6,8 @@ using UnityEngine;
 
 namespace game_general.Views.Joining {
   class JoiningView : View<JoiningInstanceBinding> {
-    public readonly IObservable<Unit> cancelJoin;
-    public readonly IObservable<Unit> waitInBackground;
+    public readonly com.beltelor.TLPLib.Reactive.IObservable<Unit> cancelJoin;
+    public readonly com.beltelor.TLPLib.Reactive.IObservable<Unit> waitInBackground;
 
     public JoiningView(Canvas uiCanvas, JoiningBinding bindingPrefab) : base(uiCanvas, bindingPrefab) {
       cancelJoin = UGUIBind.clicksObservable(binding.cancel).discardValue();

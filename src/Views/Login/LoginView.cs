@@ -13,7 +13,7 @@ namespace game_general.Views.Login {
   /// shows, and derives the status line and button states from the model's connection state.
   /// </summary>
   internal class LoginView : View<LoginInstanceBinding> {
-    public readonly IObservable<Unit> loginClicked;
+    public readonly com.beltelor.TLPLib.Reactive.IObservable<Unit> loginClicked;
 
     public LoginView(
       Canvas uiCanvas,

@@ -14,8 +14,8 @@ namespace game_general.Views.Login {
   /// password status line.
   /// </summary>
   internal class RegisterView : View<RegisterInstanceBinding> {
-    public readonly IObservable<Unit> registerClicked;
-    public readonly IObservable<Unit> backClicked;
+    public readonly com.beltelor.TLPLib.Reactive.IObservable<Unit> registerClicked;
+    public readonly com.beltelor.TLPLib.Reactive.IObservable<Unit> backClicked;
 
     public RegisterView(
       Canvas uiCanvas,

@@ -6,7 +6,7 @@ using UnityEngine;
 
 namespace game_general.Views.Misc {
   class WaitingView : View<WaitingInstanceBinding> {
-    public WaitingView(Canvas uiCanvas, IObservable<string> statusText, WaitingBinding bindingPrefab) : base(uiCanvas, bindingPrefab) {
+    public WaitingView(Canvas uiCanvas, com.beltelor.TLPLib.Reactive.IObservable<string> statusText, WaitingBinding bindingPrefab) : base(uiCanvas, bindingPrefab) {
       // Every status value replaces the label text; the subscription is tracked together with the
       // view.
       track(statusText.subscribe(text => binding.status.text = text));

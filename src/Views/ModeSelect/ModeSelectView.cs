@@ -3,13 +3,13 @@ using com.beltelor.TLPLib.Binding;
 using com.beltelor.TLPLib.Functional;
 using com.beltelor.TLPLib.Reactive;
 using game_general.Models.Management;
-using game_general.Models.PrefValues;
+using static game_general.Models.PrefValues;
 using UnityEngine;
 
 namespace game_general.Views.ModeSelect {
   class ModeSelectView : View<ModeSelectInstanceBinding> {
-    public readonly IObservable<GameMode> modeClicked;
-    public readonly IObservable<Unit> tutarialClicked;
+    public readonly com.beltelor.TLPLib.Reactive.IObservable<GameMode> modeClicked;
+    public readonly com.beltelor.TLPLib.Reactive.IObservable<Unit> tutarialClicked;
 
     public ModeSelectView(Canvas uiCanvas, ModeSelectBinding bindingPrefab)
     : base(uiCanvas, bindingPrefab) {
@@ -18,7 +18,7 @@ namespace game_general.Views.ModeSelect {
       binding.ffa3.gameObject.SetActive(false);
       binding.ffa4.gameObject.SetActive(false);
       // Single player is offered only when dev options are enabled.
-      if (!Login.showDevOptions.read) {
+      if (!game_general.Models.PrefValues.Login.showDevOptions.read) {
         binding.singlePlayer.gameObject.SetActive(false);
       }
       // Every button maps to a GameMode; the two numbers are passed in the order shown, and all

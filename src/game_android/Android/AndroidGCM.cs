@@ -41,7 +41,7 @@ namespace game_android.Android {
 
   class BackgroundToUnityReceiver {
     readonly Subject<string> _instanceIdFetched = new Subject<string>();
-    public IObservable<string> instanceIdFetched => _instanceIdFetched;
+    public com.beltelor.TLPLib.Reactive.IObservable<string> instanceIdFetched => _instanceIdFetched;
 
     public BackgroundToUnityReceiver() {
       var bg = new AndroidJavaObject(
@@ -104,12 +104,12 @@ namespace game_android.Android {
   }
 
   class OnInstanceIdFetched : AndroidJavaProxy {
-    readonly IObserver<string> instanceIdFetched;
+    readonly com.beltelor.TLPLib.Reactive.IObserver<string> instanceIdFetched;
 
     /// <summary>
     /// Uses the same Java interface as JavaAct1, but here run receives the instance ID string.
     /// </summary>
-    public OnInstanceIdFetched(IObserver<string> instanceIdFetched) 
+    public OnInstanceIdFetched(com.beltelor.TLPLib.Reactive.IObserver<string> instanceIdFetched) 
     : base("com.beltelor.tbsgame.fns.Act1") {
       this.instanceIdFetched = instanceIdFetched;
     }

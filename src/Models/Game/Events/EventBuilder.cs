@@ -6,13 +6,9 @@ using game_general.Models.Game.HUD;
 using game_general.Models.Game.World;
 using game_general.Models.Game.World.Buildings;
 using game_general.Views.Game.World;
-using game_shared;
 using System;
 using System.Collections.ObjectModel;
 using com.beltelor.TLPLib.Reactive;
-using game_general.Models.Game.World.Fighters;
-using game_general.Models.Game.World.Projectiles.ProjectileModules;
-using game_general.Views.Game.World.Fighters;
 using UnityEngine;
 using Object = UnityEngine.Object;
 
@@ -504,7 +500,7 @@ namespace game_general.Models.Game.Events {
   }
 
   /// <summary>
-  /// Defines no Invoke and logUnknownWinningTeam has no callers, so this class keeps it abstract.
+  /// Tells the game which team won; a team the game does not know is logged.
   /// </summary>
   class GameWonEvt : InstantEvent {
     public readonly TeamID winningTeamId;
@@ -516,6 +512,9 @@ namespace game_general.Models.Game.Events {
     public override string ToString() => $"GameWonEvt[winningTeamId: {winningTeamId}]";
 
     void logUnknownWinningTeam() => msgError("Game won by unknown team", winningTeamId.ToString()); 
+
+    public override void Invoke(GameEventDeps deps) =>
+      deps.game.teamFor(winningTeamId).voidFold(logUnknownWinningTeam, deps.game.gameWon.push);
   }
 
   class PopulationChangeEvt : InstantEvent {

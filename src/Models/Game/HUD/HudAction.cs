@@ -3,13 +3,8 @@ using com.beltelor.TLPLib.Data;
 using com.beltelor.TLPLib.Functional;
 using com.beltelor.TLPLib.Logger;
 using com.beltelor.TLPLib.Reactive;
-using game_general.Models.Game.Commands;
-using game_general.Models.Game.Commands.Player;
-using game_general.Models.Game.HUD.ActionModules;
 using game_general.Models.Game.World;
 using game_general.Models.Game.World.Buildings;
-using game_general.Models.Game.World.Fighters;
-using game_shared;
 using game_general.Models.Game.Events;
 
 namespace game_general.Models.Game.HUD {

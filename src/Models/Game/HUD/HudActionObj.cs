@@ -5,7 +5,6 @@ using com.beltelor.TLPLib.Functional;
 using com.beltelor.TLPLib.Reactive;
 using com.beltelor.TLPLib.Utilities;
 using UnityEngine;
-using game_general.Models.Game.Game.Network.Objs;
 using game_general.Models.Game.World;
 using game_general.Models.Game.World.Buildings;
 using game_general.Models.Game.World.Props;

@@ -1,16 +1,11 @@
 using com.beltelor.TLPLib.Concurrent;
 using com.beltelor.TLPLib.Data;
+using com.beltelor.TLPLib.Functional;
 using com.beltelor.TLPLib.Reactive;
 using com.beltelor.TLPLib.Types.Other_Repositories;
-using game_general.Models.Game.Commands;
 using game_general.Models.Game.Events;
 using game_general.Models.Game.World;
 using game_general.Models.Game.World.Buildings;
-using game_general.Models.Game.World.Fighters;
-using game_general.Models.Game.World.Projectiles.ProjectileModules;
-using game_general.Models.Game.HUD.ActionModules;
-using game_general.Models.Game.World.Map;
-using game_shared;
 
 namespace game_general.Models.Game.HUD {
   /// <summary>

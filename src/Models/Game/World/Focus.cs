@@ -53,6 +53,6 @@ namespace game_general.Models.Game.World {
     /// <summary>
     /// By default the focus changes the zoom level.
     /// </summary>
-    public static Focus focus(this IFocusTarget target, bool changeZoomLevel = true) => new Focus(target, changeZoomLevel);
+    public static Focus focus(this IFocusTarget target, bool pan = true) => new Focus(target, pan);
   }
 }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using com.beltelor.TLPLib.Extensions;
 using com.beltelor.TLPLib.Functional;
-using game_general.Models.Game.State.PlayerState;
 
 namespace game_general.Models.Game.World {
   /// <summary>

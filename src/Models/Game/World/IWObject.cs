@@ -19,9 +19,9 @@ namespace game_general.Models.Game.World {
     /// <summary>
     /// Moves the object along a path and streams each position it passes through.
     /// </summary>
-    IObservable<Vect2> setPosition(NonEmptyROC2<Vect2> path);
-    IObservable<Vect2> setPosition(NonEmptyROC<Vect2> path);
-    IObservable<WObject.PositionChange> positionChanges { get; }
+    com.beltelor.TLPLib.Reactive.IObservable<Vect2> setPosition(NonEmptyROC2<Vect2> path);
+    com.beltelor.TLPLib.Reactive.IObservable<Vect2> setPosition(NonEmptyROC<Vect2> path);
+    com.beltelor.TLPLib.Reactive.IObservable<WObject.PositionChange> positionChanges { get; }
 
     /// <summary>
     /// Computes the bounds the object would have at the given position without moving it.

@@ -1,5 +1,3 @@
-using game_general.Models.Game.State.PlayerState;
-using game_general.Models.Game.Network;
 using com.beltelor.TLPLib.Functional;
 
 namespace game_general.Models.Game.World {

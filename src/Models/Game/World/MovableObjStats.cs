@@ -1,6 +1,5 @@
 using UnityEngine;
 using com.beltelor.TLPLib.Reactive;
-using game_general.Models.Game.State.PlayerState;
 
 namespace game_general.Models.Game.World {
   struct MovableObjStatsPart {

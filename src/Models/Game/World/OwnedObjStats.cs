@@ -1,7 +1,6 @@
 using System;
 using com.beltelor.TLPLib.Data;
 using com.beltelor.TLPLib.Reactive;
-using game_general.Models.Game.State.PlayerState;
 
 namespace game_general.Models.Game.World {
   struct OwnedObjStatsPart {

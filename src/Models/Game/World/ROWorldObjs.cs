@@ -11,7 +11,7 @@ namespace game_general.Models.Game.World {
   /// </summary>
   interface ROWorldObjs : IEnumerable<IWObject> {
     IRxDictObs<WObjID, IWObject> byIdObs { get; }
-    IObservable<Tpl<IWObject, WObject.PositionChange>> positionChanges { get; }
+    com.beltelor.TLPLib.Reactive.IObservable<Tpl<IWObject, WObject.PositionChange>> positionChanges { get; }
     Option<IWObject> get(WObjID id);
     /// <summary>
     /// None when no object occupies the position.

@@ -1,10 +1,6 @@
 using System.Collections.Generic;
 using com.beltelor.TLPLib.Functional;
 using com.beltelor.TLPLib.Reactive;
-using Dts;
-using Dts.Cg;
-using util;
-using util.Properties;
 
 namespace game_general.Models.Game.World {
   using SelectedObjData = These<Path, SelectedWObjectTarget.AttackData>;

@@ -162,7 +162,7 @@ namespace game_general.Models.Game.World {
             // cancel alone.
             if (game.isFriendly(o.ownedObj.owner.value)) {
               var specialHudActionO = F.opt(obj as ISpecialAction);
-              specialHudActionO.each(o2 => actions.Add(new SpecialHudActionVisitor(rxState).a(o2, v => v.option())));
+              specialHudActionO.each(o2 => o2.accept(new SpecialHudActionVisitor(rxState)).each(actions.Add));
             }
           });
           // Cancel is added last, after any special action.

@@ -4,9 +4,7 @@ using com.beltelor.TLPLib.Data;
 using com.beltelor.TLPLib.Functional;
 using com.beltelor.TLPLib.Logger;
 using com.beltelor.TLPLib.Reactive;
-using Dts;
 using UnityEngine;
-using Vect2 = Dts.Vect2;
 
 namespace game_general.Models.Game.World {
   internal struct WObjectStatsPart {

@@ -11,7 +11,6 @@ using com.beltelor.TLPLib.Reactive;
 using game_general.Models.Game.View;
 using game_general.Models.Game.World.Buildings;
 using game_general.Models.Game.World.Props;
-using game_general.Models.Items.Entries;
 using game_general.Utils.Algorithms;
 using UnityEngine;
 using Data = game_general.Utils.Algorithms.Pathfinding.Data;

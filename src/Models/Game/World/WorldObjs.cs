@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Collections;
 using System.Collections.Generic;
-using game_general.Networking.Messages.Game;
+using static game_general.Networking.Messages.Game;
 using com.beltelor.TLPLib.Data;
 using com.beltelor.TLPLib.Reactive;
 using com.beltelor.TLPLib.Extensions;
@@ -27,7 +27,7 @@ namespace game_general.Models.Game.World {
 
     private readonly Subject<Tpl<IWObject, WObject.PositionChange>> _positionChanges =
       new Subject<Tpl<IWObject, WObject.PositionChange>>();
-    public IObservable<Tpl<IWObject, WObject.PositionChange>> positionChanges { get { return _positionChanges; } }
+    public com.beltelor.TLPLib.Reactive.IObservable<Tpl<IWObject, WObject.PositionChange>> positionChanges { get { return _positionChanges; } }
 
     public override string ToString() {
       return $"WorldObjs[\n  byId: {byId.asString()},\n  byCoord: {byCoord.asString()}\n]";

@@ -1,9 +1,5 @@
-using configs.game;
-using configs.game.movable;
-using configs.types;
 using game_general.Utils.Behaviours;
 using game_general.Views.Components;
-using main;
 using com.beltelor.TLPLib.Components;
 using com.beltelor.TLPLib.Extensions;
 using com.beltelor.TLPLib.Functional;

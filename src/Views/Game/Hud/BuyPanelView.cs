@@ -21,8 +21,8 @@ using Object = UnityEngine.Object;
 
 namespace game_general.Views.Game.Hud {
   class BuyPanelView : View<BuyPanelBinding> {
-    public readonly IObservable<IWarpableObjStats> buttonClicked;
-    public readonly IObservable<HudAction> onAction;
+    public readonly com.beltelor.TLPLib.Reactive.IObservable<IWarpableObjStats> buttonClicked;
+    public readonly com.beltelor.TLPLib.Reactive.IObservable<HudAction> onAction;
     public readonly IRxVal<bool> active;
 
     readonly BuyButtonView[] buttons;
@@ -136,7 +136,7 @@ namespace game_general.Views.Game.Hud {
     /// Each stat bar is scaled against the largest value of that stat over all buildings and units.
     /// Items without the stat count as 0.
     /// </summary>
-    void setupStats(IObservable<Option<IWarpableObjStats>> statsObs, GameST game) {
+    void setupStats(com.beltelor.TLPLib.Reactive.IObservable<Option<IWarpableObjStats>> statsObs, GameST game) {
       var parent = binding.statsElementContainer;
       var prefab = binding.statsElement;
 
@@ -193,8 +193,8 @@ namespace game_general.Views.Game.Hud {
     /// startup.
     /// </summary>
     void toggleInfoPanelVisibility(
-      IObservable<Option<IWarpableObjStats>> selected,
-      IObservable<Unit> toggleInfoPanelClick
+      com.beltelor.TLPLib.Reactive.IObservable<Option<IWarpableObjStats>> selected,
+      com.beltelor.TLPLib.Reactive.IObservable<Unit> toggleInfoPanelClick
     ) {
       var rx = RxRef.a(PrefValues.Game.showWarpableInfo.read);
       track(rx.subscribe(v => {
@@ -381,7 +381,7 @@ namespace game_general.Views.Game.Hud {
       LocalizedStrings strings,
       BindingsRegistry.Game.Hud.BuyPanel prefabs,
       GameST game,
-      IObserver<IWarpableObjStats> fakeButtonClick) {
+      com.beltelor.TLPLib.Reactive.IObserver<IWarpableObjStats> fakeButtonClick) {
       // Must be set before any button click or fake click is handled, since buttonClicked reads
       // warpables lazily by index.
       warpables = tabToWarpable(tab, sel);

@@ -37,7 +37,7 @@ namespace game_general.Views.Game.Hud {
                       // origin.
                       position = sel.match().returning<Vector3>()
                                     .when((SelectedWObject obj) => boundsToPos(obj.obj.bounds.value))
-                                    .when((SelectedPosition pos) => boundsToPos(pos.position))
+                                    .when((SelectedPosition pos) => boundsToPos(pos.position.toBounds))
                                     .getOrElse(Vector3.zero);
                       return sel.contextualAction(game.self, game.selfState);
                     })).flatMap(opt => opt.fold(

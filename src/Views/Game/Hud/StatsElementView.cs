@@ -12,7 +12,7 @@ namespace game_general.Views.Game.Hud {
     class StatsElementView : View<StatsElementInstanceBinding> {
         public StatsElementView(
             Transform parent, StatsElementBinding bindingPrefab, string label, Sprite icon, uint maxValue,
-            IObservable<Option<uint>> value
+            com.beltelor.TLPLib.Reactive.IObservable<Option<uint>> value
         ) : base(parent, bindingPrefab) {
             binding.label.text = label;
             binding.icon.sprite = icon;

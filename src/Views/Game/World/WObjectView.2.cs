@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using com.beltelor.TLPLib.Functional;
 using com.beltelor.TLPLib.Utilities;
-using game_general.Controllers.Commands;
 using game_general.Models;
 using game_general.Models.Game.World;
 using UnityEngine;

@@ -15,7 +15,7 @@ using game_general.Models.Game.World;
 using game_general.Models.Game.World.Buildings;
 using game_general.Utils;
 using game_general.Utils.Behaviours;
-using game_general.Utils.Algorithms.Pathfinding;
+using static game_general.Utils.Algorithms.Pathfinding;
 using game_general.Utils.Colors;
 using game_general.Views.Components;
 using game_general.Views.Game.World.Combat;

@@ -24,8 +24,8 @@ namespace game_general.Views.Game.World {
           // The returned length drives the texture scroll below; corners are rounded with radius
           // 0.3 and 10 steps, and the line is 0.2 wide.
           var length = generator.addLine(
-            nodes.roundCorners(0.3f, 10).Select(a => (Vector3) a).ToArray(),
-            0.2f
+            LineTools.roundCorners(nodes, 0.3f, 10).Select(a => (Vector3) a).ToArray(),
+            0.2f, false
           );
           generator.createMesh(binding.lineMeshFilter.mesh);
           // Both filters get the same geometry, so the overlay always covers exactly the base

@@ -18,7 +18,7 @@ using game_general.Models.Game.World.Buildings;
 using game_general.Models.Game.World.Props;
 using game_general.Models.Game.World.Units;
 using game_general.Utils;
-using game_general.Utils.Algorithms.Pathfinding;
+using static game_general.Utils.Algorithms.Pathfinding;
 using game_general.Utils.MeshGenerators;
 using game_general.Views.Components;
 using game_general.Views.Game.World.Buildings;
@@ -38,8 +38,8 @@ namespace game_general.Views.Game.World {
     class WorldView : AnimatedView<WorldInstanceBinding> {
         public const float worldY = 0;
 
-        public readonly IObservable<Vect2> gridClicked;
-        public readonly IObservable<Vect2> gridDoubleClicked;
+        public readonly com.beltelor.TLPLib.Reactive.IObservable<Vect2> gridClicked;
+        public readonly com.beltelor.TLPLib.Reactive.IObservable<Vect2> gridDoubleClicked;
         private readonly Models.LocalizedStrings strings;
         private readonly BindingsRegistry.Game prefabs;
         private readonly Transform objectsTransform;
@@ -475,7 +475,7 @@ namespace game_general.Views.Game.World {
                 .setOnCompleteHandler(_ => realCameraT.transform.localPosition = new Vector3());
         }
 
-        IObservable<Vect2> setupBounds(WBounds bounds, World.BoundsBinding binding) {
+        com.beltelor.TLPLib.Reactive.IObservable<Vect2> setupBounds(WBounds bounds, World.BoundsBinding binding) {
             // The grid lines are raised slightly so they draw over the ground without z-fighting.
             const float z = 0.04f;
             var lineGen = new LineGenerator();
@@ -618,7 +618,7 @@ namespace game_general.Views.Game.World {
 
         void tw(AbstractGoTween a) => positionCameraInstantly();
 
-        ISubscription attackAnimation(IObservable<OngoingAttack> attackObs) {
+        ISubscription attackAnimation(com.beltelor.TLPLib.Reactive.IObservable<OngoingAttack> attackObs) {
             return attackObs.subscribe(atk => {
                 var atkV = objectViews.a(atk.attacker)._1;
                 atkV.asFighter.voidFold(
@@ -639,7 +639,7 @@ namespace game_general.Views.Game.World {
                                 // For an attack on an empty cell, the shot aims at the cell centre
                                 // with a random spread of 0.5, and zero max HP and damage are
                                 // passed.
-                                var center = worldToView(pos + new Vector2(0.5f, 0.5f));
+                                var center = worldToView((Vector2) pos + new Vector2(0.5f, 0.5f));
                                 fv.attack(center, () => center + UnityEngine.Random.insideUnitSphere * 0.5f, 0, new AttackData(0, false));
                             }
                         );

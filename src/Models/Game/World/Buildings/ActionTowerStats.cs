@@ -1,6 +1,6 @@
 using System.Diagnostics;
 using com.beltelor.TLPLib.Data;
-using game_general.Networking.Messages.Game;
+using static game_general.Networking.Messages.Game;
 
 namespace game_general.Models.Game.World.Buildings {
   /// <summary>

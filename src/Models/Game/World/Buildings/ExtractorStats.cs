@@ -1,12 +1,12 @@
 using System.Diagnostics;
-using game_general.Networking.Messages.Game;
+using static game_general.Networking.Messages.Game;
 using JetBlack.Common;
 
 namespace game_general.Models.Game.World.Buildings {
   /// <summary>
   /// Stats for an extractor; its special action reaches this object through ISpecialActionStats.
   /// </summary>
-  class ExtractorStats : ISpecialActionStats {
+  class ExtractorStats : ISpecialActionStats, IWarpableObjStats {
     /// <summary>
     /// Extractor-only numbers kept apart from the shared parts so only extractors carry them.
     /// </summary>

@@ -1,5 +1,5 @@
 using System.Diagnostics;
-using game_general.Networking.Messages.Game;
+using static game_general.Networking.Messages.Game;
 
 namespace game_general.Models.Game.World.Buildings {
   /// <summary>

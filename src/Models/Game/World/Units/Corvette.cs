@@ -1,12 +1,11 @@
-using game_general.Players;
-using game_general.Networking.Messages.Game;
+using static game_general.Networking.Messages.Game;
 
 namespace game_general.Models.Game.World.Units {
   /// <summary>
   /// Fixed stats of a corvette, built from shared parts. Unlike the other warships it also carries
   /// special-action stats. netMsgKind tags it as U_CORVETTE in network messages.
   /// </summary>
-  internal class CorvetteStats : IWarpableObjStats, IFighterObjStats, ISpecialActionStats {
+  internal class CorvetteStats : IWarpableObjStats, IFighterObjStats, ISpecialActionStats, IMovableObjStats {
     public WarpableKind netMsgKind { get { return WarpableKind.U_CORVETTE; } }
     public readonly CorvetteStatsPart corvette;
     private readonly WObjectStatsPart _wObject;

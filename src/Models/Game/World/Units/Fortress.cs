@@ -1,12 +1,11 @@
-using game_general.Players;
-using game_general.Networking.Messages.Game;
+using static game_general.Networking.Messages.Game;
 
 namespace game_general.Models.Game.World.Units {
   /// <summary>
   /// Fixed stats of a fortress; netMsgKind tags it as U_FORTRESS. It has no special-action stats
   /// and is not an ISpecialActionStats.
   /// </summary>
-  internal class FortressStats : IFighterObjStats, IWarpableObjStats {
+  internal class FortressStats : IFighterObjStats, IWarpableObjStats, IMovableObjStats {
     public WarpableKind netMsgKind { get { return WarpableKind.U_FORTRESS; } }
     /// <summary>
     /// The setters are private and only the constructor assigns them, so these parts keep their

@@ -1,12 +1,11 @@
-using game_general.Players;
-using game_general.Networking.Messages.Game;
+using static game_general.Networking.Messages.Game;
 
 namespace game_general.Models.Game.World.Units {
   /// <summary>
   /// Fixed stats of a gunship; netMsgKind tags it as U_GUNSHIP. The backing fields are assigned
   /// only in the constructor.
   /// </summary>
-  internal class GunshipStats : IWarpableObjStats, IFighterObjStats {
+  internal class GunshipStats : IWarpableObjStats, IFighterObjStats, IMovableObjStats {
     public WarpableKind netMsgKind { get { return WarpableKind.U_GUNSHIP; } }
     private WObjectStatsPart _wObject;
     public WObjectStatsPart wObject => _wObject;

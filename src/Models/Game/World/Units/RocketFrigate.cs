@@ -1,6 +1,4 @@
-using TLP.UnityUtils;
-using game_general.Models.Game.Agents;
-using game_general.Networking.Messages.Game;
+using static game_general.Networking.Messages.Game;
 using UnityEngine;
 
 namespace game_general.Models.Game.World.Units

@@ -1,5 +1,4 @@
 using System;
-using gokit;
 using com.beltelor.TLPLib.Extensions;
 using com.beltelor.TLPLib.Functional;
 using com.beltelor.TLPLib.Concurrent;
@@ -7,11 +6,7 @@ using game_general.Models;
 using game_general.Models.Game;
 using game_general.Models.Game.View;
 using game_general.Models.Game.World;
-using game_general.Models.Game.World.Combat;
 using game_general.Models.Game.World.Buildings;
-using game_general.Utils.Extensions;
-using game_general.Views.Game.World.Tiles;
-using init_scripts;
 using UnityEngine;
 using Object = UnityEngine.Object;
 using game_general.Utils;
@@ -45,8 +40,8 @@ namespace game_general.Views.Game.World.Buildings {
   class ActionTowerView : WObjectView<ActionTowerInstanceBinding> {
     public ActionTowerView(LocalizedStrings strings, WorldInstanceBinding.OwnedObjectData ownedObjectData, WorldM world, GameST game, ActionTower obj, OwnerColorer colorer, Transform cameraT, Transform parent, ActionTowerBinding prefab)
       : base(strings, obj, parent, prefab, world,
-          owned: owned(ownedObjectData, world, game, obj, colorer, _ => _.ownedObj, cameraT),
-          warpable: warpable(obj, _ => _.warpableObj)
+          ownedObjBinding: owned(ownedObjectData, world, game, obj, colorer, _ => _.ownedObj, cameraT),
+          warpableObjBinding: warpable(obj, _ => _.warpableObj)
         ) {}
   }
 }

@@ -12,6 +12,43 @@ using UnityEngine;
 
 namespace game_general.Views.Game.World.Buildings {
   class ExtractorView : WObjectView<ExtractorInstanceBinding> {
+    GoTween speedTween;
+
+    public ExtractorView(
+      game_general.Models.LocalizedStrings strings, WorldInstanceBinding.OwnedObjectData ownedObjectData,
+      WorldM world, GameST game, IRxVal<Option<SelectedWObject>> selected, Extractor extractor,
+      OwnerColorer colorer, Transform cameraT, Transform parent, ExtractorBinding prefab
+    ) : base(strings, extractor, parent, prefab, world, owned(ownedObjectData, world, game, extractor, colorer, a => a.ownedObj, cameraT), warpable(extractor, a => a.warpableObj)) {
+      // The object of the current warp state shows at once; later state changes cross-fade.
+      var warpedIn = extractor.warpableObj.isWarpedIn;
+      Act<bool> showState = w => {
+        binding.warpingAnimation.enabled = !w;
+        binding.warpedAnimation.enabled = w;
+      };
+      binding.warping.SetActive(!warpedIn);
+      binding.warped.SetActive(warpedIn);
+      showState(warpedIn);
+      track(extractor.warpableObj.warpState.subscribe(ws => {
+        if (ws.isFull == warpedIn) return;
+        warpedIn = ws.isFull;
+        crossFade(binding.warping, !warpedIn);
+        crossFade(binding.warped, warpedIn);
+        showState(warpedIn);
+      }));
+
+      // The warped extractor turns at warpedSelectedRotationSpeed while selected, otherwise at
+      // notSelectedRotationSpeed; the speed eases between the two over selectedRotationTransition.
+      track(selected.map(opt => opt.fold(false, s => s.obj == extractor)).subscribe(isSelected => {
+        var animation = binding.warpedAnimation;
+        var from = animation.degreesPerSecond;
+        var to = isSelected ? binding.warpedSelectedRotationSpeed : binding.notSelectedRotationSpeed;
+        if (speedTween != null) speedTween.destroy();
+        speedTween = binding.selectedRotationTransition.floatTween(
+          this, f => animation.degreesPerSecond = Vector3.Lerp(from, to, f)
+        );
+      }));
+    }
+
     /// <summary>
     /// Fades a state object's material alpha between 0 and 1 over the binding's cross-fade
     /// duration. When fading in, the object is activated on tween begin; when fading out, it is
@@ -51,6 +88,14 @@ namespace game_general.Views.Game.World.Buildings {
   }
 
   class LaserTowerView : WObjectView<LaserTowerInstanceBinding> {
+    public LaserTowerView(
+      game_general.Models.LocalizedStrings strings, WorldInstanceBinding.OwnedObjectData ownedObjectData,
+      WorldM world, GameST game, LaserTower laserTower, OwnerColorer colorer, Transform cameraT,
+      Transform parent, LaserTowerBinding prefab
+    ) : base(strings, laserTower, parent, prefab, world, owned(ownedObjectData, world, game, laserTower, colorer, a => a.ownedObj, cameraT), warpable(laserTower, a => a.warpable), None._, fighter(laserTower, a => a.fighter)) {
+      track(laserTower.warpableObj.warpState.subscribe(setWarped));
+    }
+
     /// <summary>
     /// Hashing the parameter name once avoids a string lookup on every SetBool call.
     /// </summary>
@@ -202,6 +247,17 @@ namespace game_general.Views.Game.World.Buildings {
   }
 
   class WarpLinkerView : WObjectView<WarpLinkerInstanceBinding> {
+    public WarpLinkerView(
+      game_general.Models.LocalizedStrings strings, WorldInstanceBinding.OwnedObjectData ownedObjectData,
+      WorldM world, GameST game, WarpLinker warpLinker, OwnerColorer colorer, Transform cameraT,
+      Transform parent, WarpLinkerBinding prefab
+    ) : base(strings, warpLinker, parent, prefab, world, owned(ownedObjectData, world, game, warpLinker, colorer, a => a.ownedObj, cameraT), warpable(warpLinker, a => a.warpable)) {
+      // The glow takes the owner's colour and grows from clear to full as the warp completes.
+      track(ownerColorVal.zip(warpLinker.warpableObj.warpState).subscribe(t => setWarpedValProvider(
+        t._1.withAlpha(t._2.isFull ? 1f : (float) t._2.value / t._2.storage)
+      )));
+    }
+
     void setWarpedValProvider(Color c) { binding.glowQuad.material.color = c; }
   }
 }

@@ -1,9 +1,7 @@
 using game_general.Models.Game.View;
 using game_general.Models.Game.World;
 using game_general.Models.Game.World.Buildings;
-using game_general.Utils.CustomTween;
 using game_general.Views.Components;
-using gokit;
 using com.beltelor.TLPLib.Extensions;
 using com.beltelor.TLPLib.Components;
 using com.beltelor.TLPLib.Concurrent;
@@ -11,8 +9,6 @@ using com.beltelor.TLPLib.Functional;
 using com.beltelor.TLPLib.Reactive;
 using game_general.Models;
 using game_general.Models.Game;
-using game_general.Utils.Extensions;
-using init_scripts;
 using UnityEngine;
 using game_general.Utils;
 

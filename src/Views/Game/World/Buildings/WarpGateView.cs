@@ -2,6 +2,7 @@ using System;
 using com.beltelor.TLPLib.Functional;
 using game_general.Models.Game;
 using game_general.Models.Game.Events;
+using game_general.Models.Game.View;
 using game_general.Models.Game.World;
 using game_general.Models.Game.World.Buildings;
 using JetBrains.Annotations;
@@ -15,19 +16,16 @@ namespace game_general.Views.Game.World.Buildings {
   /// </summary>
   [UsedImplicitly]
   class WarpGateView : WObjectView<WarpGateInstanceBinding> {
-    public override void init(Binding originalBinding, IEntity modelEntity) {
-      // The base init must run first because it sets up container, model and binding, which are
-      // all read below.
-      base.init(originalBinding, modelEntity);
-
-      var game = container.resolve<GameST>();
-      // The cast throws if the model given to this view is not a WarpGate.
-      var warpGate = (WarpGate) model;
+    public WarpGateView(
+      game_general.Models.LocalizedStrings strings, WorldInstanceBinding.OwnedObjectData ownedObjectData,
+      WorldM world, GameST game, WarpGate warpGate, OwnerColorer colorer, Transform cameraT,
+      Transform parent, WarpGateBinding prefab
+    ) : base(strings, warpGate, parent, prefab, world, owned(ownedObjectData, world, game, warpGate, colorer, a => a.ownedObj, cameraT)) {
       {
-        // The subscription is handed to onDestroyed so it ends with the view; otherwise the global
+        // The subscription is tracked so it ends with the view; otherwise the global
         // warp stream would keep calling into a destroyed binding.
-        onDestroyed(
-          Evts.warpEvt.subscribe(a =>
+        track(
+          world.warpEvtInvoked.subscribe(a =>
             F.opt(a.obj as IOwnedObj).each(o => {
               // Owners are compared by team rather than directly, so a teammate's warp also
               // triggers this gate's effect.

@@ -25,7 +25,7 @@ namespace game_general.Views.Game.World.Combat {
         public BeamWeaponInstanceBinding prefabBinding { get { return this; } }
 
         public BeamWeaponInstanceBinding instantiate(Transform parent) {
-            return doInstantiate(parent);
+            return this.doInstantiate(parent);
         }
 
         /// <summary>

@@ -8,7 +8,7 @@ namespace game_general.Views.Game.World.Combat {
         public ExplosionInstanceBinding prefabBinding { get { return this; } }
 
         public ExplosionInstanceBinding instantiate(Transform parent) {
-            return doInstantiate(parent);
+            return this.doInstantiate(parent);
         }
 
         /// <summary>

@@ -1,6 +1,5 @@
 using com.beltelor.TLPLib.Concurrent;
 using com.beltelor.TLPLib.Functional;
-using game_general.Views.Game.World.Combat.Projectiles;
 using UnityEngine;
 
 namespace game_general.Views.Game.World.Combat {

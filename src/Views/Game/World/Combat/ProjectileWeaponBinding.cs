@@ -45,7 +45,7 @@ namespace game_general.Views.Game.World.Combat {
         public ProjectileWeaponInstanceBinding prefabBinding { get { return this; } }
 
         public ProjectileWeaponInstanceBinding instantiate(Transform parent) {
-            return doInstantiate(parent);
+            return this.doInstantiate(parent);
         }
 
         public Future<Unit> fire(

@@ -13,7 +13,7 @@ namespace game_general.Views.Game.World.Combat {
         public WarpEffectInstanceBinding prefabBinding { get { return this; } }
 
         public WarpEffectInstanceBinding instantiate(Transform parent) {
-            return doInstantiate(parent);
+            return this.doInstantiate(parent);
         }
     }
 }

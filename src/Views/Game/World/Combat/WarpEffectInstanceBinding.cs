@@ -4,7 +4,6 @@ using com.beltelor.TLPLib.Concurrent;
 using com.beltelor.TLPLib.Extensions;  
 using com.beltelor.TLPLib.Functional;
 using game_general.Utils;
-using game_general.Utils.CustomTween;
 using game_general.Views.Components;
 using UnityEngine;
 
@@ -152,7 +151,7 @@ namespace game_general.Views.Game.World.Combat {
     /// Clears block each frame, so it holds only colour and the current multiply. The colour has to
     /// be written again every time.
     /// </summary>
-    Coroutine animateMultiply(TweenBinding tween, float start, float end) {
+    UnityEngine.Coroutine animateMultiply(TweenBinding tween, float start, float end) {
       return StartCoroutine(((AbstractGoTween) tween.floatTween(this, f => {
         block.Clear();
         block.AddColor("_Color", color);

@@ -1,8 +1,6 @@
 using game_general.Models.Game.World;
 using com.beltelor.TLPLib.Concurrent;
 using com.beltelor.TLPLib.Functional;
-using game_general.Models.Game.World.Combat;
-using init_scripts;
 using UnityEngine;
 using UnityEngine.Assertions;
 

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using game_general.Annotations;
 using game_general.Models.Game.World;
-using game_general.Models.Game.World.Types;
 using com.beltelor.TLPLib.Reactive;
 using UnityEngine;
 using UnityEngine.UI;

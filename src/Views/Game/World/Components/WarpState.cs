@@ -11,7 +11,7 @@ namespace game_general.Views.Game.World.Components {
         public WarpStateInstanceBinding prefabBinding { get { return this; } }
 
         public WarpStateInstanceBinding instantiate(UnityEngine.Transform parent) {
-            return doInstantiate(parent);
+            return this.doInstantiate(parent);
         }
     }
 

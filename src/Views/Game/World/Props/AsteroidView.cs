@@ -16,6 +16,22 @@ using Utils = com.beltelor.TLPLib.Utilities.Utils;
 
 namespace game_general.Views.Game.World.Props {
   class AsteroidView : WObjectView<AsteroidInstanceBinding> {
+    public AsteroidView(
+      LocalizedStrings strings, WorldM world, Asteroid asteroid, Transform parent,
+      AsteroidBinding prefab, Transform cameraT
+    ) : base(strings, asteroid, parent, prefab, world, None._, None._, None._, None._) {
+      binding.billboard.target = cameraT;
+      // The look is picked at random from the set for the asteroid's extraction speed; the
+      // material is a copy, so the colour fades of one asteroid leave the others alone.
+      var planets = getPlanetsBySpeed(asteroid.extractionSpeed);
+      var planet = planets[Random.Range(0, planets.Length)];
+      var material = new Material(planet.material);
+      binding.glowRenderer.material = material;
+      binding.circleShaderHelper.color = planet.glowColor;
+      binding.circleShaderHelper.refresh();
+      effects(asteroid, material);
+    }
+
     /// <summary>
     /// An unknown speed is logged and falls back to the low set, so the view still gets materials
     /// instead of failing.

@@ -21,7 +21,7 @@ namespace game_general.Views.Game.World.Props {
       // start of 10°, the bases are 10°, 130° and 250°.
       var anglePerRock = 360f / count;
 
-      var rotations = new System.Tpl<Vector3, float, Transform>[count];
+      var rotations = new Tpl<Vector3, float, Transform>[count];
       for (var i = 0; i < count; i++) {
         // Throws if meshes is empty, because random() has no value to return.
         var mesh = meshes.random().get;

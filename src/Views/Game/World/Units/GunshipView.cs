@@ -1,4 +1,10 @@
 using JetBrains.Annotations;
+using game_general.Models;
+using game_general.Models.Game;
+using game_general.Models.Game.View;
+using game_general.Models.Game.World;
+using game_general.Models.Game.World.Units;
+using UnityEngine;
 
 namespace game_general.Views.Game.World.Units {
   /// <summary>
@@ -7,5 +13,14 @@ namespace game_general.Views.Game.World.Units {
   /// </summary>
   [UsedImplicitly]
   class GunshipView : WObjectView<GunshipInstanceBinding> {
+    public GunshipView(
+      LocalizedStrings strings, WorldInstanceBinding.OwnedObjectData ownedObjectData,
+      WorldM world, GameST game, Gunship unit, OwnerColorer colorer, Transform cameraT, Transform parent,
+      GunshipBinding prefab
+    ) : base(
+      strings, unit, parent, prefab, world,
+      owned(ownedObjectData, world, game, unit, colorer, b => b.ownedObj, cameraT),
+      warpable(unit, b => b.warpable), movable(unit, b => b.movable), fighter(unit, b => b.fighter)
+    ) { }
   }
 }

@@ -1,0 +1,5 @@
+namespace game_general.Models.Game.World {
+  interface IOwnedFighter : IOwnedObj, IFighterObj {}
+  interface IOwnedMovable : IOwnedObj, IMovableObj {}
+  interface IOwnedMovableFighter : IOwnedMovable, IOwnedFighter {}
+}
