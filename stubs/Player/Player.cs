@@ -74,7 +74,7 @@ namespace GamePlayer {
 
     // ---- the scene
 
-    static void startScene() {
+    internal static void startScene() {
       var camera = new GameObject("Main Camera") { tag = "MainCamera" };
       camera.AddComponent<Camera>();
       EventSystem.current = new GameObject("EventSystem").AddComponent<EventSystem>();
@@ -122,7 +122,10 @@ namespace GamePlayer {
         var go = child(name, parent);
         var c = concrete == typeof(Transform) ? go.transform : go.AddComponent(concrete);
         // A game behaviour's prefab object is drawn (a renderer with a blank material), as the scripts expect.
-        if (c is MonoBehaviour && concrete.Assembly == game && go.GetComponent<Renderer>() == null) go.AddComponent<MeshRenderer>();
+        if (c is MonoBehaviour && concrete.Assembly == game && go.GetComponent<Renderer>() == null) {
+          go.AddComponent<MeshRenderer>();
+          go.AddComponent<MeshFilter>().sharedMesh = new Mesh();
+        }
         if (go.GetComponent<Renderer>() is Renderer r && r.sharedMaterial == null) r.sharedMaterial = new Material();
         fill(c, go.transform, chain);
         return c;
@@ -179,19 +182,35 @@ namespace GamePlayer {
       chain.RemoveAt(chain.Count - 1);
     }
 
+    // What the scene's prefabs hold under a GameObject field, where the scripts look it up rather than through a field.
+    static readonly Dictionary<string, string> heldChildren = new Dictionary<string, string> {
+      ["BuyPanelBinding.buttonsHolder"] = "game_general.Views.Game.Hud.BuyButtonBinding",
+      ["HudInstanceBinding.roundStart"] = "UnityEngine.UI.Text",
+    };
+
+    // Placeholder children that the scene's prefabs hold turned: the world grid's mesh and collider lie in their local XY plane.
+    static readonly Dictionary<string, Vector3> turned = new Dictionary<string, Vector3> {
+      ["BoundsBinding.mesh"] = new Vector3(90, 0, 0),
+      ["BoundsBinding.collider"] = new Vector3(90, 0, 0),
+    };
+
     // The serialized fields: public or [SerializeField], not static, readonly or [NonSerialized], up the base classes.
     static void fillFields(object target, Type type, Transform parent, List<Component> chain) {
       for (var t = type; t != null && t.Assembly != typeof(GameObject).Assembly && t != typeof(object); t = t.BaseType) {
         foreach (var f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)) {
-          if (f.IsInitOnly || f.IsNotSerialized || !(f.IsPublic || f.IsDefined(typeof(SerializeField), true))) continue;
-          f.SetValue(target, blank(f.FieldType, f.Name.TrimStart('_'), parent, chain, f.GetCustomAttribute<RangeAttribute>()));
+          if (f.IsInitOnly || f.IsDefined(typeof(NonSerializedAttribute)) || !(f.IsPublic || f.IsDefined(typeof(SerializeField), true))) continue;
+          var value = blank(f.FieldType, f.Name.TrimStart('_'), parent, chain, f.GetCustomAttribute<RangeAttribute>());
+          f.SetValue(target, value);
+          if (value is Component turnedC && turned.TryGetValue(t.Name + "." + f.Name, out var euler)) turnedC.transform.localRotation = Quaternion.Euler(euler);
+          if (value is GameObject holder && heldChildren.TryGetValue(t.Name + "." + f.Name, out var held))
+            blank(game.GetType(held) ?? typeof(Text).Assembly.GetType(held), held.Substring(held.LastIndexOf('.') + 1), holder.transform, chain, null);
         }
       }
     }
 
     // ---- frames and commands
 
-    static void frames(int n) {
+    internal static void frames(int n) {
       for (var i = 0; i < n; i++) {
         var wait = nextFrameAt - clock.ElapsedMilliseconds;
         if (wait > 0) Thread.Sleep((int) wait);
@@ -211,7 +230,7 @@ namespace GamePlayer {
       }
     }
 
-    static void command(string line) {
+    internal static void command(string line) {
       var parts = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
       var arg = parts.Length > 1 ? parts[1] : "";
       float num(int i) => float.Parse(parts[i], CultureInfo.InvariantCulture);
@@ -269,14 +288,13 @@ namespace GamePlayer {
       return k.Length == 1 && char.IsDigit(k[0]) ? KeyCode.Alpha0 + (k[0] - '0') : Enum.Parse<KeyCode>(k, true);
     }
 
-    // Clicks world cell (x, y) as a mouse would: pressed and released over the cell's centre as the world camera sees it.
+    // Clicks world cell (x, y) as a mouse would: pressed and released at the screen point where the world camera sees the cell's centre.
     static void cell(int x, int y) {
       var world = EngineHost.roots.FirstOrDefault(g => g.name == "world") ?? throw new Exception("no world on screen");
       var camera = world.GetComponentsInChildren<Camera>().FirstOrDefault() ?? throw new Exception("no world camera");
-      Vector2 at() => camera.WorldToScreenPoint(new Vector3(x + 0.5f, 0, y + 0.5f));
-      EngineHost.press(at());
-      frames(1);
-      EngineHost.release(at());
+      Vector2 at = camera.WorldToScreenPoint(new Vector3(x + 0.5f, 0, y + 0.5f));
+      EngineHost.press(at);
+      EngineHost.release(at);
     }
 
     static IEnumerable<GameObject> scene() {
@@ -297,7 +315,9 @@ namespace GamePlayer {
 
     // ---- the screen
 
-    static void printScreen() {
+    static void printScreen() => Console.Write(screen());
+
+    internal static string screen() {
       var sb = new StringBuilder("--- screen ---\n");
       foreach (var g in scene()) {
         var notes = new List<string>();
@@ -312,7 +332,7 @@ namespace GamePlayer {
         if (notes.Count > 0) sb.Append($"  {path(g)}: {string.Join(", ", notes)}\n");
       }
       WorldPrinter.print(sb);
-      Console.Write(sb.ToString());
+      return sb.ToString();
     }
   }
 }

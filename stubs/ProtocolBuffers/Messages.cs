@@ -198,8 +198,8 @@ namespace Google.ProtocolBuffers {
           foreach (var v in list) Value(field, v, sb, indent);
           continue;
         }
-        var has = type.GetField("has" + char.ToUpperInvariant(name[0]) + name.Substring(1), Own);
-        if (has?.GetValue(message) is true) Value(field, value, sb, indent);
+        var has = "has" + char.ToUpperInvariant(name[0]) + name.Substring(1);
+        if ((type.GetField(has, Own) ?? type.GetField(has + "_", Own))?.GetValue(message) is true) Value(field, value, sb, indent);
       }
     }
 
