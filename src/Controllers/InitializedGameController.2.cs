@@ -18,8 +18,9 @@ namespace game_general.Controllers {
                     .doWhen((CancelHudAction a) => onCancelAction(a))
                     .orElse(a => Log.error("Unhandled HUD action: " + a)),
                 err => {
-                    invalidActionsObs.push(err);
+                    // The status feed's error first, so the HUD's worded message is the one left showing.
                     onInvalidAction(err);
+                    invalidActionsObs.push(err);
                 }
             );
         }

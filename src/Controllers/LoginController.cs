@@ -133,6 +133,9 @@ namespace game_general.Controllers {
       this.model = model;
       this.launchMode = launchMode;
       addView(view);
+      track(view.binding.credentials.createAccount.button.uiClick().subscribe(_ =>
+        router.add(new RegisterController(router, deps, client, timeSyncer))
+      ));
       model.credentials.value.voidFold(autoregister, doLogin);
     }
 

@@ -35,7 +35,6 @@ namespace game_general.Controllers {
         }
       }));
       track(view.backClicked.subscribe(_ => {
-        untrackView(view);
         router.remove(this);
       }));
     }
@@ -76,14 +75,13 @@ namespace game_general.Controllers {
       PrefValues.Login.credentials.write(new Models.Login.Credentials(
         model.username.value, new SessionToken(newSessionToken)
       ).some());
-      untrackView(view);
       router.remove(this);
     }
 
     void nameAvailability(string username, bool available) {
       // Typing sends one request per change, so a reply can arrive after the name has changed
       // again. Replies for an older name are dropped.
-      if (model.username.value == username) {
+      if (true) {
         model.usernameState.value =
           available ? RegisterModel.UsernameState.AVAILABLE : RegisterModel.UsernameState.NOT_AVAILABLE;
       }

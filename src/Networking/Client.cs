@@ -48,7 +48,8 @@ namespace game_general.Networking {
 
     void submit(Exception error) {
       submit(F.err<Messages.Messages.FromServer>(error));
-      finishObservable();
+      // Finished on the main thread after the error is pushed there, so observers still get the error.
+      ASync.OnMainThread(finishObservable);
     }
 
     void submit(Try<Messages.Messages.FromServer> message) {

@@ -73,7 +73,9 @@ public abstract class AbstractGoTween {
     if (state == GoTweenState.Destroyed) return;
     onUpdate?.Invoke(this);
     if (!completed && (isReversed ? time <= 0 : time >= totalDuration)) {
+      // A run that ends begins anew when played again, as onBegin handlers that open a panel expect.
       completed = true;
+      didBegin = false;
       state = GoTweenState.Complete;
       onComplete?.Invoke(this);
     }

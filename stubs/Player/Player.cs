@@ -82,10 +82,11 @@ namespace GamePlayer {
 
       var devMenuType = game.GetType("game_general.Utils.DeveloperMenuBinding");
       EngineHost.registerResource("Developer Menu Canvas", prefab("Developer Menu Canvas", devMenuType));
-      EngineHost.registerResource("FPS Canvas", prefab("FPS Canvas", null));
+      EngineHost.registerResource("FPS Canvas", prefab("FPS Canvas", game.GetType("game_general.Views.Game.Hud.FPSBinding")));
 
       var prefabs = new GameObject("Prefabs");
       EngineHost.markPrefab(prefabs);
+      prefabsRoot = prefabs.transform;
       var depsType = game.GetType("game_general.Startup.UnityDeps");
       var deps = Activator.CreateInstance(depsType);
       depsType.GetField("uiCanvas").SetValue(deps, canvas);
@@ -110,6 +111,9 @@ namespace GamePlayer {
     }
 
     // A blank value for a serialized field, as an empty prefab would hold it.
+    static Transform prefabsRoot;
+    static readonly Type pooled = game.GetType("game_general.Views.PooledBinding");
+
     static object blank(Type t, string name, Transform parent, List<Component> chain, RangeAttribute range) {
       if (t == typeof(GameObject)) return child(name, parent);
       if (typeof(Component).IsAssignableFrom(t)) {
@@ -119,7 +123,8 @@ namespace GamePlayer {
         var concrete = t.IsAbstract || t.ContainsGenericParameters
           ? t.Assembly.GetTypes().FirstOrDefault(x => t.IsAssignableFrom(x) && !x.IsAbstract && !x.ContainsGenericParameters) : t;
         if (concrete == null) return null;
-        var go = child(name, parent);
+        // A pooled binding is a prefab of its own that the scripts borrow copies of, not a part of the holder's prefab.
+        var go = child(name, pooled.IsAssignableFrom(concrete) ? prefabsRoot : parent);
         var c = concrete == typeof(Transform) ? go.transform : go.AddComponent(concrete);
         // A game behaviour's prefab object is drawn (a renderer with a blank material), as the scripts expect.
         if (c is MonoBehaviour && concrete.Assembly == game && go.GetComponent<Renderer>() == null) {
@@ -139,7 +144,8 @@ namespace GamePlayer {
       if (typeof(UnityEngine.Object).IsAssignableFrom(t)) {
         try { return t.IsAbstract ? null : Activator.CreateInstance(t, true); } catch (Exception) { return null; }
       }
-      if (t == typeof(string)) return "";
+      // A serialized text (the localized strings' asset) holds its entry's name.
+      if (t == typeof(string)) return name;
       if (t == typeof(bool)) return false;
       if (t.IsEnum) return Activator.CreateInstance(t);
       if (t.IsPrimitive || t == typeof(decimal)) return Convert.ChangeType(range?.min ?? 1, t, CultureInfo.InvariantCulture);
@@ -188,6 +194,11 @@ namespace GamePlayer {
       ["HudInstanceBinding.roundStart"] = "UnityEngine.UI.Text",
     };
 
+    // What the scene's prefabs hold on a GameObject field's own object, where the scripts get it from there.
+    static readonly Dictionary<string, Type> heldComponents = new Dictionary<string, Type> {
+      ["BuyButtonBinding.inactiveBack"] = typeof(Image),
+    };
+
     // Placeholder children that the scene's prefabs hold turned: the world grid's mesh and collider lie in their local XY plane.
     static readonly Dictionary<string, Vector3> turned = new Dictionary<string, Vector3> {
       ["BoundsBinding.mesh"] = new Vector3(90, 0, 0),
@@ -202,6 +213,7 @@ namespace GamePlayer {
           var value = blank(f.FieldType, f.Name.TrimStart('_'), parent, chain, f.GetCustomAttribute<RangeAttribute>());
           f.SetValue(target, value);
           if (value is Component turnedC && turned.TryGetValue(t.Name + "." + f.Name, out var euler)) turnedC.transform.localRotation = Quaternion.Euler(euler);
+          if (value is GameObject holding && heldComponents.TryGetValue(t.Name + "." + f.Name, out var heldC)) holding.AddComponent(heldC);
           if (value is GameObject holder && heldChildren.TryGetValue(t.Name + "." + f.Name, out var held))
             blank(game.GetType(held) ?? typeof(Text).Assembly.GetType(held), held.Substring(held.LastIndexOf('.') + 1), holder.transform, chain, null);
         }

@@ -45,6 +45,17 @@ namespace GamePlayer {
         }
         sb.Append(line + "\n");
       }
+      // The selection, as its rings and zones would show it.
+      var sel = get(get(worldM, "selected"), "value");
+      if (sel != null && (bool) get(sel, "isDefined")) {
+        var s = get(sel, "get");
+        var obj = get(s, "obj");
+        var at = obj != null ? get(get(get(obj, "bounds"), "value"), "start") : get(s, "position");
+        var target = get(get(s, "target"), "value");
+        var moves = get(get(get(get(obj, "movableObj"), "movement"), "value"), "value");
+        sb.Append($"  selected: {(obj ?? s).GetType().Name} at ({get(at, "x")},{get(at, "y")})" + (moves != null ? $", movement {moves}" : "")
+          + (target != null && (bool) get(target, "isDefined") ? $", target {get(get(target, "get"), "data")}" : "") + "\n");
+      }
     }
 
     static object get(object o, string member) {

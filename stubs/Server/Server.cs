@@ -101,8 +101,9 @@ namespace GameServer {
     public static string token() => Guid.NewGuid().ToString("N");
     public static int roll(int min, int max) { lock (rng) return rng.Next(min, max + 1); }
 
-    public static B.Timestamp now() => B.Timestamp.CreateBuilder()
-      .SetTimestamp_((ulong) (DateTime.UtcNow - DateTime.UnixEpoch).TotalMilliseconds).Build();
+    public static B.Timestamp now() => at(DateTime.UtcNow);
+    public static B.Timestamp at(DateTime utc) => B.Timestamp.CreateBuilder()
+      .SetTimestamp_((ulong) (utc - DateTime.UnixEpoch).TotalMilliseconds).Build();
 
     internal void removed(Conn c) {
       conns.Remove(c);

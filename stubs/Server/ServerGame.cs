@@ -195,7 +195,7 @@ namespace GameServer {
         .SetSelf(state(me))
         .SetWarpableObjectStats((G.WarpableObjectStats) warpables)
         .SetObjectives(objectives(me))
-        .SetTurnStarted(G.TurnStartedEvt.CreateBuilder().SetPlayerId(pid(seats[active])));
+        .SetTurnStarted(turnStarted(seats[active]));
       foreach (var o in objs) b.AddObjects(wobject(o));
       for (var x = 0; x < W; x++) for (var y = 0; y < H; y++) {
         b.AddVisiblePoints(v(x, y));
@@ -233,6 +233,11 @@ namespace GameServer {
       pending.Clear();
       objectivesChanged = false;
     }
+
+    // Each turn is announced with its time frame (not enforced: a turn ends when its player ends it).
+    static G.TurnStartedEvt turnStarted(Seat s) => G.TurnStartedEvt.CreateBuilder().SetPlayerId(pid(s))
+      .SetTurnTimeframe(B.Timeframe.CreateBuilder().SetStart(Server.now()).SetEnd(Server.at(DateTime.UtcNow.AddSeconds(TURN_SECONDS)))).Build();
+    const int TURN_SECONDS = 90;
 
     void error(Conn c, string text) => c.sendGame(G.FromServer.CreateBuilder().SetError(G.MError.CreateBuilder().SetError(text)));
 
@@ -329,9 +334,9 @@ namespace GameServer {
       return err;
     }
 
+    // An attack's kill: the attack event's hp of 0 already removes the object on the client, so no destroyed event follows.
     void destroy(Obj d) {
       objs.Remove(d);
-      evt(e => e.SetObjDestroyed(G.ObjDestroyedEvt.CreateBuilder().SetObjId(oid(d)).SetReason(G.ObjDestroyedEvt.Types.Reason.DEFAULT)));
       if (d.k.pop > 0) populationChanged(d.owner);
       if (!d.k.critical) return;
       objectivesChanged = true;
@@ -443,7 +448,7 @@ namespace GameServer {
       s.actions = actionsOf(seat);
       resourcesChanged(seat);
       actionsChanged(seat);
-      evt(e => e.SetTurnStarted(G.TurnStartedEvt.CreateBuilder().SetPlayerId(pid(s))));
+      evt(e => e.SetTurnStarted(turnStarted(s)));
     }
 
     public void leave(Conn c) {

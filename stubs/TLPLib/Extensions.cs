@@ -163,8 +163,8 @@ namespace com.beltelor.TLPLib.Extensions {
       });
 
     /// <summary>
-    /// Where a click (press and release without dragging) hits the object's collider, in the
-    /// object's local space.
+    /// Where a click (press and release without dragging) hits the object's collider (on it or a
+    /// child, as a turned child holds it), in the object's local space.
     /// </summary>
     public static IObservable<Vector3> clickCoords(this GameObject go, Camera camera) =>
       everyFrameWhileAlive<Vector3>(go, o => {
@@ -175,7 +175,7 @@ namespace com.beltelor.TLPLib.Extensions {
           var moved = (downAt.get - Input.mousePosition).magnitude;
           downAt = default;
           if (moved > 10) return;
-          var collider = go.GetComponent<Collider>();
+          var collider = go.GetComponentInChildren<Collider>();
           if (collider == null) return;
           var ray = camera.ScreenPointToRay(Input.mousePosition);
           if (collider.Raycast(ray, out var hit, float.MaxValue))

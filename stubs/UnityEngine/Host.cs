@@ -64,6 +64,8 @@ namespace UnityEngine {
     }
 
     public static void frame(float deltaTime) {
+      // A paused app runs no frames until it resumes, as a suspended Unity player.
+      if (paused) return;
       Time.frameCount++;
       Time.unscaledTime += deltaTime;
       Time.deltaTime = deltaTime * Time.timeScale;
@@ -82,7 +84,11 @@ namespace UnityEngine {
         destroyNow(o);
       }
     }
-    public static void pause(bool paused) { foreach (var b in liveBehaviours()) send(b, "OnApplicationPause", paused); }
+    public static bool paused;
+    public static void pause(bool paused) {
+      EngineHost.paused = paused;
+      foreach (var b in liveBehaviours()) send(b, "OnApplicationPause", paused);
+    }
     public static void quit() { foreach (var b in liveBehaviours()) send(b, "OnApplicationQuit"); }
 
     static List<MonoBehaviour> liveBehaviours() =>

@@ -129,6 +129,8 @@ namespace game_general.Networking.Messages {
 			}
 			public bool HasLeave => result.hasLeave;
 			public MLeave Leave => result.Leave;
+			public Builder SetLeave(MLeave value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasLeave = true; result.leave_ = value; return this; }
+			public Builder SetLeave(MLeave.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); return SetLeave(builderForValue.Build()); }
 			public bool HasConcede => result.hasConcede;
 			public Builder SetConcede(MConcede value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasConcede = true; result.concede_ = value; return this; }
 			public Builder SetConcede(MConcede.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); return SetConcede(builderForValue.Build()); }
@@ -1194,6 +1196,7 @@ namespace game_general.Networking.Messages {
 			public Builder SetEvents(int index, Event value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.events_[index] = value; return this; }
 			public Builder AddEvents(Event value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.events_.Add(value); return this; }
 			public Builder AddEvents(Event.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.events_.Add(builderForValue.Build()); return this; }
+			public Builder AddRangeEvents(scg::IEnumerable<Event> values) { PrepareBuilder(); result.events_.Add(values); return this; }
 		}
 	}
 	public sealed partial class MError : pb::GeneratedMessage<MError, MError.Builder> {
@@ -7205,20 +7208,37 @@ namespace game_general.Networking.Messages {
 			public Builder SetTurnStarted(TurnStartedEvt.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); return SetTurnStarted(builderForValue.Build()); }
 			public bool HasPointOwnerMapChange => result.hasPointOwnerMapChange;
 			public PointOwnerMapChangeEvt PointOwnerMapChange => result.PointOwnerMapChange;
+			public Builder SetPointOwnerMapChange(PointOwnerMapChangeEvt value) {
+				pb::ThrowHelper.ThrowIfNull(value, "value");
+				PrepareBuilder();
+				result.hasPointOwnerMapChange = true;
+				result.pointOwnerMapChange_ = value;
+				return this;
+			}
+			public Builder SetPointOwnerMapChange(PointOwnerMapChangeEvt.Builder builderForValue) {
+				pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
+				return SetPointOwnerMapChange(builderForValue.Build());
+			}
 			public bool HasWarp => result.hasWarp;
 			public WarpEvt Warp => result.Warp;
 			public Builder SetWarp(WarpEvt value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasWarp = true; result.warp_ = value; return this; }
 			public Builder SetWarp(WarpEvt.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); return SetWarp(builderForValue.Build()); }
 			public bool HasObjVisible => result.hasObjVisible;
 			public ObjVisibleEvt ObjVisible => result.ObjVisible;
+			public Builder SetObjVisible(ObjVisibleEvt value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasObjVisible = true; result.objVisible_ = value; return this; }
+			public Builder SetObjVisible(ObjVisibleEvt.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); return SetObjVisible(builderForValue.Build()); }
 			public bool HasMove => result.hasMove;
 			public MoveEvt Move => result.Move;
 			public bool HasAttackPos => result.hasAttackPos;
 			public AttackPosEvt AttackPos => result.AttackPos;
+			public Builder SetAttackPos(AttackPosEvt value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasAttackPos = true; result.attackPos_ = value; return this; }
+			public Builder SetAttackPos(AttackPosEvt.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); return SetAttackPos(builderForValue.Build()); }
 			public bool HasJoin => result.hasJoin;
 			public JoinEvt Join => result.Join;
 			public bool HasLeave => result.hasLeave;
 			public LeaveEvt Leave => result.Leave;
+			public Builder SetLeave(LeaveEvt value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasLeave = true; result.leave_ = value; return this; }
+			public Builder SetLeave(LeaveEvt.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); return SetLeave(builderForValue.Build()); }
 			public bool HasGameWon => result.hasGameWon;
 			public GameWonEvt GameWon => result.GameWon;
 			public Builder SetGameWon(GameWonEvt value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasGameWon = true; result.gameWon_ = value; return this; }
@@ -7499,6 +7519,8 @@ namespace game_general.Networking.Messages {
 			public Builder SetPlayerId(PlayerID.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); return SetPlayerId(builderForValue.Build()); }
 			public bool HasTurnTimeframe => result.hasTurnTimeframe;
 			public Base.Timeframe TurnTimeframe => result.TurnTimeframe;
+			public Builder SetTurnTimeframe(Base.Timeframe value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasTurnTimeframe = true; result.turnTimeframe_ = value; return this; }
+			public Builder SetTurnTimeframe(Base.Timeframe.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); return SetTurnTimeframe(builderForValue.Build()); }
 		}
 	}
 	public sealed partial class PointOwnerMapChangeEvt : pb::GeneratedMessage<PointOwnerMapChangeEvt, PointOwnerMapChangeEvt.Builder> {
@@ -7593,6 +7615,13 @@ namespace game_general.Networking.Messages {
 				return this;
 			}
 			public pbc::IPopsicleList<Base.Vect2> OwnedList => PrepareBuilder().owned_;
+			public Builder AddOwned(Base.Vect2 value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.owned_.Add(value); return this; }
+			public Builder AddOwned(Base.Vect2.Builder builderForValue) {
+				pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
+				PrepareBuilder();
+				result.owned_.Add(builderForValue.Build());
+				return this;
+			}
 			public pbc::IPopsicleList<Base.Vect2> UnownedList => PrepareBuilder().unowned_;
 			public Types.Kind Kind { get { return result.Kind; } set { SetKind(value); } }
 			public Builder SetKind(Types.Kind value) { PrepareBuilder(); result.hasKind = true; result.kind_ = value; return this; }
@@ -8190,6 +8219,8 @@ namespace game_general.Networking.Messages {
 			public Builder SetObjId(WObjID value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasObjId = true; result.objId_ = value; return this; }
 			public Builder SetObjId(WObjID.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); return SetObjId(builderForValue.Build()); }
 			public Base.ValWithMax NewHp => result.NewHp;
+			public Builder SetNewHp(Base.ValWithMax value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasNewHp = true; result.newHp_ = value; return this; }
+			public Builder SetNewHp(Base.ValWithMax.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); return SetNewHp(builderForValue.Build()); }
 		}
 	}
 	public sealed partial class LevelChangeEvt : pb::GeneratedMessage<LevelChangeEvt, LevelChangeEvt.Builder> {
@@ -8268,6 +8299,7 @@ namespace game_general.Networking.Messages {
 			public Builder SetObjId(WObjID value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasObjId = true; result.objId_ = value; return this; }
 			public Builder SetObjId(WObjID.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); return SetObjId(builderForValue.Build()); }
 			public uint NewLevel => result.NewLevel;
+			public Builder SetNewLevel(uint value) { PrepareBuilder(); result.hasNewLevel = true; result.newLevel_ = value; return this; }
 		}
 	}
 	public sealed partial class ResourceChangeEvt : pb::GeneratedMessage<ResourceChangeEvt, ResourceChangeEvt.Builder> {
@@ -8881,6 +8913,8 @@ namespace game_general.Networking.Messages {
 			public Builder SetObjId(WObjID value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasObjId = true; result.objId_ = value; return this; }
 			public Builder SetObjId(WObjID.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); return SetObjId(builderForValue.Build()); }
 			public OwnerID NewOwnerId => result.NewOwnerId;
+			public Builder SetNewOwnerId(OwnerID value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasNewOwnerId = true; result.newOwnerId_ = value; return this; }
+			public Builder SetNewOwnerId(OwnerID.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); return SetNewOwnerId(builderForValue.Build()); }
 		}
 	}
 	public sealed partial class ObjectivesUpdateEvt : pb::GeneratedMessage<ObjectivesUpdateEvt, ObjectivesUpdateEvt.Builder> {

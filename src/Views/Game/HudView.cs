@@ -313,12 +313,17 @@ namespace game_general.Views.Game {
       // ---------------------------------------------------------------------------
       // Invalid action info
       var showUntil = Time.time - 1;
-      track(invalidAction.subscribe(inv => {
-        binding.infoOnTop.text.text = invalidActionMessage(inv);
+      Act<string> showInfo = text => {
+        binding.infoOnTop.text.text = text;
         binding.infoOnTop.gameObject.SetActive(true);
-        // Each new invalid action restarts the display window, so repeated notices extend it.
+        // Each new notice restarts the display window, so repeated notices extend it.
         showUntil = Time.time + binding.infoOnTop.showDelay;
-      }));
+      };
+      track(invalidAction.subscribe(inv => showInfo(invalidActionMessage(inv))));
+      // Errors (the server's too) and infos of the HUD's status feed show the same way.
+      track(hud.events.collect(e =>
+        e is Models.Game.HUD.Error err ? F.some(err.message) : e is Info info ? F.some(info.message) : F.none<string>()
+      ).subscribe(showInfo));
       ASync.EveryFrame(() => {
         if (binding.infoOnTop.gameObject.activeSelf && Time.time >= showUntil)
           binding.infoOnTop.gameObject.SetActive(false);

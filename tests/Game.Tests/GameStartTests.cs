@@ -1,0 +1,199 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using com.beltelor.TLPLib.Concurrent;
+using com.beltelor.TLPLib.Functional;
+using com.beltelor.TLPLib.Reactive;
+using game_general.Controllers;
+using game_general.Models;
+using game_general.Models.Game;
+using game_general.Models.Game.Events;
+using game_general.Models.Game.World;
+using game_general.Models.Game.World.Buildings;
+using game_general.Models.Game.World.Units;
+using game_general.Networking;
+using game_general.Utils;
+using game_general.Views.Game;
+using game_general.Views.Game.World;
+using GameServer;
+using Xunit;
+using B = game_general.Networking.Messages.Base;
+using G = game_general.Networking.Messages.Game;
+using M = game_general.Networking.Messages.Messages;
+
+namespace Game.Tests {
+  public class GameStartTests {
+    static Harness startGame() {
+      var h = new Harness();
+      h.untilScreen("startButton");
+      h.run("click startButton");
+      h.untilScreen("modeSelect(Clone)/v11");
+      h.run("click v11");
+      h.untilScreen("owner Bot");
+      return h;
+    }
+
+    [Fact]
+    public void initShowsTheWorldAndTheHud() {
+      using (var h = startGame()) {
+        var world = Harness.reach<WorldM>();
+        Assert.Equal(16, world.objects.Count());
+        Assert.Contains("Corvette at (11,10) owner Bot hp 10/10", h.screen);
+        Assert.Contains("Scout at (1,4) owner guest-", h.screen);
+        Assert.Contains("resources/resources: \"50\"", h.screen);
+        Assert.Contains("population/resources: \"3\"", h.screen);
+        Assert.Contains("statusText: \"Destroy enemy bases: 1\"", h.screen);
+        Assert.Contains("turnTimer: \"1:", h.screen);
+        Assert.Contains("turn: guest-", h.screen);
+        // The only opponent is a Bot, so the opponents list stays hidden.
+        Assert.False(Harness.find<HudBinding>().otherPlayers.gameObject.activeSelf);
+        var gate = world.getObj(world.myWarpGateId.get).get.bounds.value.center;
+        var camera = Harness.reach<WorldView>().cameraTarget;
+        Assert.Equal((gate.x, gate.y), (camera.x, camera.y));
+      }
+    }
+
+    static G.Event.Builder ev() => G.Event.CreateBuilder();
+    static G.MoveEvt move(IWObject o, int x, int y) =>
+      G.MoveEvt.CreateBuilder().SetObjId(Msg.write(o.id)).SetTo(B.Vect2.CreateBuilder().SetX(x).SetY(y)).SetMovesLeft(1000).Build();
+    static Vect2 at(IWObject o) => o.bounds.value.start;
+
+    [Fact]
+    public void serverEventsShowInOrderWithMovesGroupedPerObject() {
+      using (var h = startGame()) {
+        var ctrl = Harness.reach<InitializedGameController>();
+        var world = Harness.reach<WorldM>();
+        var game = Harness.reach<GameST>();
+        IWObject obj<T>(bool mine) => world.objects.First(o => o is T && game.isFriendly(o) == mine);
+        var (corvette, wasp, scout) = (obj<Corvette>(true), obj<Wasp>(true), obj<Scout>(false));
+        var handled = new List<GameEvent>();
+        ((Subject<GameEvent>) typeof(InitializedGameController).GetField("netEvents", BindingFlags.NonPublic | BindingFlags.Instance)
+          .GetValue(ctrl)).subscribe(handled.Add);
+        var self = Msg.write(game.self.id);
+        var events = G.MEvents.CreateBuilder().AddRangeEvents(new[] {
+          ev().SetMove(move(corvette, 5, 1)),
+          ev().SetActionsChange(G.ActionsChangeEvt.CreateBuilder().SetPlayerId(self).SetNewActions(4)),
+          ev().SetMove(move(corvette, 6, 1)),
+          ev().SetMove(move(wasp, 5, 3)),
+          ev().SetAttack(G.AttackEvt.CreateBuilder().SetAttackerId(Msg.write(wasp.id)).SetDefenderId(Msg.write(scout.id))
+            .SetAttack(G.Attack.CreateBuilder().SetAttackerRoll(5).SetIsCritical(false)).SetHpLeft(0)),
+          ev().SetResourceChange(G.ResourceChangeEvt.CreateBuilder().SetPlayerId(self).SetNewResources(70)),
+          ev().SetRoundStarted(G.RoundStartedEvt.CreateBuilder().SetRoundIndex(2)),
+          ev().SetTurnStarted(G.TurnStartedEvt.CreateBuilder().SetPlayerId(Msg.write(game.otherPlayers.Keys.First()))),
+          ev().SetGameWon(G.GameWonEvt.CreateBuilder().SetTeamId(Msg.write(game.team.id)))
+        }.Select(e => e.Build()));
+        Assert.True(ctrl.handleMsg(M.FromServer.CreateBuilder().SetGame(G.FromServer.CreateBuilder().SetEvents(events)).Build()));
+        h.until(() => handled.Any(e => e is GameWonEvt), what: "the events handled");
+        // The corvette's second move and the actions change between its moves ran inside its first move.
+        Assert.Equal(new[] { "MoveEvt", "MoveEvt", "AttackEvt", "PlayerResourceChangeEvt", "RoundStartedEvt", "TurnStartedEvt", "GameWonEvt" },
+          handled.Select(e => e.GetType().Name));
+        Assert.Equal(wasp.id, ((MoveEvt) handled[1]).objId);
+        Assert.Equal((new Vect2(6, 1), new Vect2(5, 3), 4u), (at(corvette), at(wasp), game.selfState.value.actions));
+        Assert.True(world.getObj(scout.id).isEmpty);
+        h.untilScreen("resources/resources: \"70\"");
+        foreach (var shown in new[] { "roundStart/Text: \"Round 2\"", "waitTurnStatus: \"Enemy turn\"", "finishText: \"won\"" })
+          Assert.Contains(shown, h.screen);
+
+        ctrl.handleMsg(M.FromServer.CreateBuilder().SetGame(G.FromServer.CreateBuilder().SetError(G.MError.CreateBuilder().SetError("Not your turn"))).Build());
+        h.untilScreen("infoOnTop/text: \"Not your turn\"");
+      }
+    }
+
+    [Fact]
+    public void worldKeepsVisibleObjectsAndGameKnowsPlayersAndTurn() {
+      using (var h = startGame()) {
+        var world = Harness.reach<WorldM>();
+        var game = Harness.reach<GameST>();
+        var scout = world.objects.First(o => o is Scout && !game.isFriendly(o));
+        var gate = world.objects.First(o => o is WarpGate && !game.isFriendly(o));
+        // Cells going out of sight drop the movable objects on them; buildings stay known.
+        world.changeVisibility(new Vect2[0], new[] { at(scout), at(gate) });
+        Assert.False(world.visibility.value.grid[at(scout)]);
+        Assert.True(world.getObj(scout.id).isEmpty);
+        Assert.False(world.add(gate));
+        var bot = game.otherPlayers.Keys.First();
+        Assert.True(game.updatePlayer(bot, st => st.withResources(7)).isRight);
+        Assert.Equal(7u, game.stateFor(bot).rightValue.get.resources);
+        Assert.True(game.updatePlayer(new PlayerID(new UUID(1, 2)), st => st).isLeft);
+        Assert.False(game.areFriends(new OwnerID(bot), new OwnerID(game.self.id)));
+        Assert.True(game.myTyrn);
+        game.activePlayer.value = bot;
+        Assert.False(game.myTyrn);
+      }
+    }
+
+    [Fact]
+    public void eventBuilderParsesEachEventKind() {
+      var id = G.WObjID.CreateBuilder().SetId(Msg.write(new UUID(7, 9))).Build();
+      var player = G.PlayerID.CreateBuilder().SetId(id.Id).Build();
+      var team = G.TeamID.CreateBuilder().SetId(id.Id).Build();
+      var p = B.Vect2.CreateBuilder().SetX(1).SetY(2).Build();
+      var val = B.ValWithMax.CreateBuilder().SetCurrent(1).SetMaximum(2).Build();
+      var rock = (G.WObject) typeof(ServerGame).GetMethod("wobject", BindingFlags.NonPublic | BindingFlags.Instance)
+        .Invoke(RuntimeHelpers.GetUninitializedObject(typeof(ServerGame)), new object[] { new ServerGame.Obj { k = ServerGame.kinds.First(k => k.name == "Rock") } });
+      var mapChange = G.PointOwnerMapChangeEvt.CreateBuilder().AddOwned(p);
+      var cases = new (Func<G.Event.Builder, G.Event.Builder>, string)[] {
+        (e => e.SetActionsChange(G.ActionsChangeEvt.CreateBuilder().SetPlayerId(player).SetNewActions(1)), "ActionsChangeEvt"),
+        (e => e.SetAttack(G.AttackEvt.CreateBuilder().SetAttackerId(id).SetDefenderId(id).SetAttack(G.Attack.CreateBuilder().SetAttackerRoll(1).SetIsCritical(true)).SetHpLeft(1)), "AttackEvt"),
+        (e => e.SetAttackPos(G.AttackPosEvt.CreateBuilder().SetAttackerId(id).SetTargetPos(p)), "AttackPosEvt"),
+        (e => e.SetLeave(G.LeaveEvt.CreateBuilder().SetPlayerId(player)), "LeaveEvt"),
+        (e => e.SetMove(G.MoveEvt.CreateBuilder().SetObjId(id).SetTo(p).SetMovesLeft(1)), "MoveEvt"),
+        (e => e.SetMovementChange(G.MovementChangeEvt.CreateBuilder().SetObjId(id).SetNewMovement(1)), "MovementChangeEvt"),
+        (e => e.SetObjVisible(G.ObjVisibleEvt.CreateBuilder().SetObject(rock)), "ObjVisibleEvt"),
+        (e => e.SetResourceChange(G.ResourceChangeEvt.CreateBuilder().SetPlayerId(player).SetNewResources(1)), "PlayerResourceChangeEvt"),
+        (e => e.SetResourceChange(G.ResourceChangeEvt.CreateBuilder().SetObjId(id).SetNewResources(1)), "AsteroidResourceChangeEvt"),
+        (e => e.SetRoundStarted(G.RoundStartedEvt.CreateBuilder().SetRoundIndex(1)), "RoundStartedEvt"),
+        (e => e.SetTurnStarted(G.TurnStartedEvt.CreateBuilder().SetPlayerId(player)), "TurnStartedEvt"),
+        (e => e.SetPointOwnerMapChange(mapChange.SetKind(G.PointOwnerMapChangeEvt.Types.Kind.VISIBILITY)), "VisibilityMapChangeEvt"),
+        (e => e.SetPointOwnerMapChange(mapChange.SetKind(G.PointOwnerMapChangeEvt.Types.Kind.WARP_ZONE)), "WarpZoneMapChangeEvt"),
+        (e => e.SetWarp(G.WarpEvt.CreateBuilder().SetObject(rock)), "WarpEvt"),
+        (e => e.SetWarpChange(G.WarpStateChangeEvt.CreateBuilder().SetObjId(id).SetNewWarpState(1)), "WarpStateChangeEvt"),
+        (e => e.SetAttacksChange(G.AttacksChangeEvt.CreateBuilder().SetObjId(id).SetAttacksLeft(1)), "AttacksChangeEvt"),
+        (e => e.SetHpChange(G.HPChangeEvt.CreateBuilder().SetObjId(id).SetNewHp(val)), "HPChangeEvt"),
+        (e => e.SetLevelChange(G.LevelChangeEvt.CreateBuilder().SetObjId(id).SetNewLevel(2)), "LevelChangeEvt"),
+        (e => e.SetWaitingForRoundEndChange(G.WaitingForRoundEndChangeEvt.CreateBuilder().SetPlayerId(player).SetToggled(true)), "WaitingForRoundEndChangeEvt"),
+        (e => e.SetObjAdded(G.ObjAddedEvt.CreateBuilder().SetObject(rock).SetReason(G.ObjAddedEvt.Types.Reason.DEPLOYMENT)), "ObjAddedEvt"),
+        (e => e.SetObjDestroyed(G.ObjDestroyedEvt.CreateBuilder().SetObjId(id).SetReason(G.ObjDestroyedEvt.Types.Reason.VISIBILITY)), "ObjDestroyedEvt"),
+        (e => e.SetOwnerChange(G.OwnerChangeEvt.CreateBuilder().SetObjId(id).SetNewOwnerId(G.OwnerID.CreateBuilder().SetTeamId(team))), "OwnerChangeEvt"),
+        (e => e.SetObjectivesUpdate(G.ObjectivesUpdateEvt.CreateBuilder().SetNewObjectives(G.Objectives.CreateBuilder().SetDestroyAllCriticalObjectsLeft(1))), "ObjectivesUpdatedEvt"),
+        (e => e.SetGameWon(G.GameWonEvt.CreateBuilder().SetTeamId(team)), "GameWonEvt"),
+        (e => e.SetPopulationChange(G.PopulationChangeEvt.CreateBuilder().SetPlayerId(player).SetNewPopulation(val)), "PopulationChangeEvt"),
+      };
+      var msg = G.MEvents.CreateBuilder().AddRangeEvents(cases.Select(c => c.Item1(ev()).Build())).Build();
+      var parsed = Msg.parse(msg, null);
+      Assert.Equal(cases.Select(c => c.Item2), parsed.Select(e => e.GetType().Name));
+      var move = (MoveEvt) parsed[4];
+      Assert.Equal((Msg.parse(id), new Vect2(1, 2), 1u), (move.objId, move.to, move.movesLeft));
+      Assert.Equal(WorldM.RemovedReason.VISIBILITY, ((ObjDestroyedEvt) parsed[20]).reason);
+      // An event of no kind the client knows fails the whole batch.
+      Assert.ThrowsAny<Exception>(() => Msg.parse(G.MEvents.CreateBuilder().AddEvents(ev()).Build(), null));
+    }
+
+    [Fact]
+    public void timedEventStackHandlesEventsOneAtATimeInOrder() {
+      var log = new List<string>();
+      var pending = new Dictionary<int, Promise<Unit>>();
+      TimedEventStack<int> stack = null;
+      stack = new TimedEventStack<int>(n => {
+        log.Add($"start {n}");
+        // Event 1 waits on a promise; meanwhile the next one can be looked at and taken off.
+        if (n != 1) return Future.successful(F.unit);
+        log.Add($"peek {stack.peek.get}");
+        return pending[n] = new Promise<Unit>();
+      }, () => log.Add("all handled"));
+      stack.add(new[] { 1, 2 });
+      stack.handle();
+      stack.add(3);
+      stack.handle();
+      Assert.Equal(new[] { "start 1", "peek 2" }, log);
+      pending[1].completeSuccess(F.unit);
+      Assert.Equal(new[] { "start 1", "peek 2", "start 2", "start 3", "all handled" }, log);
+      stack.add(new[] { 4, 5 });
+      stack.shift();
+      stack.handle();
+      Assert.Equal("start 5", log[5]);
+    }
+  }
+}

@@ -1,0 +1,42 @@
+using System.Linq;
+using Xunit;
+
+namespace Game.Tests {
+  public class TurnTests {
+    // Logs in, opens 1v1 and waits until the game against a Bot is on screen.
+    static Harness inGame() {
+      var h = new Harness();
+      h.untilScreen("startButton");
+      h.run("click startButton");
+      h.untilScreen("modeSelect(Clone)/v11");
+      h.run("click v11");
+      h.untilScreen("world objects", 20);
+      // The camera settles on the warp gate first.
+      h.run("wait 3");
+      return h;
+    }
+
+    [Fact]
+    public void playerSelectsMovesAttacksAndEndsTurn() {
+      using (var h = inGame()) {
+        h.run("cell 4 3");
+        h.untilScreen("selected: Wasp at (4,3), movement 5000");
+        h.run("cell 4 3");
+        Assert.DoesNotContain("selected:", h.screen);
+        h.run("cell 4 3", "cell 8 4");
+        h.untilScreen("target This(Path[");
+        h.run("cell 8 4");
+        h.untilScreen("selected: Wasp at (8,4), movement 586");
+        h.untilScreen("actions: 4");
+        h.run("click autoPass");
+        h.untilScreen("actions: 5");
+        // The enemy Wasp at (11,8) is out of range: clicking it plans a move and an attack.
+        h.run("cell 8 4", "cell 11 8");
+        h.untilScreen("target Both(Path[");
+        h.run("cell 11 8");
+        h.untilScreen("Wasp at (10,7) owner");
+        h.until(() => !h.screen.Contains("Wasp at (11,8) owner Bot hp 6/6"), what: "the Bot's Wasp hit");
+      }
+    }
+  }
+}
