@@ -81,7 +81,7 @@ namespace game_general.Controllers {
     void nameAvailability(string username, bool available) {
       // Typing sends one request per change, so a reply can arrive after the name has changed
       // again. Replies for an older name are dropped.
-      if (true) {
+      if (model.username.value == username) {
         model.usernameState.value =
           available ? RegisterModel.UsernameState.AVAILABLE : RegisterModel.UsernameState.NOT_AVAILABLE;
       }

@@ -67,7 +67,7 @@ namespace Game.Tests {
         var world = Harness.reach<WorldM>();
         var game = Harness.reach<GameST>();
         IWObject obj<T>(bool mine) => world.objects.First(o => o is T && game.isFriendly(o) == mine);
-        var (corvette, wasp, scout) = (obj<Corvette>(true), obj<Wasp>(true), obj<Scout>(false));
+        var (corvette, wasp, scout, gate) = (obj<Corvette>(true), obj<Wasp>(true), obj<Scout>(false), obj<WarpGate>(false));
         var handled = new List<GameEvent>();
         ((Subject<GameEvent>) typeof(InitializedGameController).GetField("netEvents", BindingFlags.NonPublic | BindingFlags.Instance)
           .GetValue(ctrl)).subscribe(handled.Add);
@@ -80,6 +80,10 @@ namespace Game.Tests {
           ev().SetAttack(G.AttackEvt.CreateBuilder().SetAttackerId(Msg.write(wasp.id)).SetDefenderId(Msg.write(scout.id))
             .SetAttack(G.Attack.CreateBuilder().SetAttackerRoll(5).SetIsCritical(false)).SetHpLeft(0)),
           ev().SetResourceChange(G.ResourceChangeEvt.CreateBuilder().SetPlayerId(self).SetNewResources(70)),
+          ev().SetPopulationChange(G.PopulationChangeEvt.CreateBuilder().SetPlayerId(self).SetNewPopulation(B.ValWithMax.CreateBuilder().SetCurrent(4).SetMaximum(10))),
+          ev().SetObjectivesUpdate(G.ObjectivesUpdateEvt.CreateBuilder().SetNewObjectives(G.Objectives.CreateBuilder().SetDestroyAllCriticalObjectsLeft(0))),
+          ev().SetWaitingForRoundEndChange(G.WaitingForRoundEndChangeEvt.CreateBuilder().SetPlayerId(self).SetToggled(true)),
+          ev().SetOwnerChange(G.OwnerChangeEvt.CreateBuilder().SetObjId(Msg.write(gate.id)).SetNewOwnerId(G.OwnerID.CreateBuilder().SetPlayerId(self))),
           ev().SetRoundStarted(G.RoundStartedEvt.CreateBuilder().SetRoundIndex(2)),
           ev().SetTurnStarted(G.TurnStartedEvt.CreateBuilder().SetPlayerId(Msg.write(game.otherPlayers.Keys.First()))),
           ev().SetGameWon(G.GameWonEvt.CreateBuilder().SetTeamId(Msg.write(game.team.id)))
@@ -87,13 +91,16 @@ namespace Game.Tests {
         Assert.True(ctrl.handleMsg(M.FromServer.CreateBuilder().SetGame(G.FromServer.CreateBuilder().SetEvents(events)).Build()));
         h.until(() => handled.Any(e => e is GameWonEvt), what: "the events handled");
         // The corvette's second move and the actions change between its moves ran inside its first move.
-        Assert.Equal(new[] { "MoveEvt", "MoveEvt", "AttackEvt", "PlayerResourceChangeEvt", "RoundStartedEvt", "TurnStartedEvt", "GameWonEvt" },
+        Assert.Equal(new[] { "MoveEvt", "MoveEvt", "AttackEvt", "PlayerResourceChangeEvt", "PopulationChangeEvt", "ObjectivesUpdatedEvt",
+          "WaitingForRoundEndChangeEvt", "OwnerChangeEvt", "RoundStartedEvt", "TurnStartedEvt", "GameWonEvt" },
           handled.Select(e => e.GetType().Name));
         Assert.Equal(wasp.id, ((MoveEvt) handled[1]).objId);
         Assert.Equal((new Vect2(6, 1), new Vect2(5, 3), 4u), (at(corvette), at(wasp), game.selfState.value.actions));
         Assert.True(world.getObj(scout.id).isEmpty);
+        Assert.True(game.isFriendly(gate));
         h.untilScreen("resources/resources: \"70\"");
-        foreach (var shown in new[] { "roundStart/Text: \"Round 2\"", "waitTurnStatus: \"Enemy turn\"", "finishText: \"won\"" })
+        h.untilScreen("population/resources: \"4\"");
+        foreach (var shown in new[] { "statusText: \"Destroy enemy bases: 0\"", "autoPass: toggle on", "roundStart/Text: \"Round 2\"", "waitTurnStatus: \"Enemy turn\"", "finishText: \"won\"" })
           Assert.Contains(shown, h.screen);
 
         ctrl.handleMsg(M.FromServer.CreateBuilder().SetGame(G.FromServer.CreateBuilder().SetError(G.MError.CreateBuilder().SetError("Not your turn"))).Build());

@@ -28,7 +28,7 @@ namespace Game.Tests {
       EngineHost.platform = platform;
       if (platform == RuntimePlatform.Android) AndroidDevice.Device.register();
       if (withServer) {
-        server = checksum == null ? new Server(botWait: 0.5f) : new Server(checksum, 0.5f);
+        server = checksum == null ? new Server() : new Server(checksum);
         server.start(5000);
       }
       PlayerPrefs.SetString("p-login-hostname", "127.0.0.1");
