@@ -109,6 +109,22 @@ namespace Game.Tests {
     }
 
     [Fact]
+    public void warpedInObjectShowsWithItsWarpState() {
+      using (var h = startGame()) {
+        var client = (Client) typeof(NetMsgController).GetField("client", BindingFlags.NonPublic | BindingFlags.Instance)
+          .GetValue(Harness.reach<InitializedGameController>());
+        client.Send(G.MWarp.CreateBuilder().SetWarpable(G.WarpableKind.U_GUNSHIP).SetPosition(Msg.write(new Vect2(3, 3))));
+        h.untilScreen("Gunship at (3,3)");
+        var gunship = (IWarpableObj) Harness.reach<WorldM>().getObj(new Vect2(3, 3)).get;
+        Assert.Equal(0u, gunship.warpableObj.warpState.value.value);
+        h.untilScreen("resources/resources: \"20\"");
+        h.untilScreen("population/resources: \"6\"");
+        h.run("click autoPass");
+        h.until(() => gunship.warpableObj.warpState.value.value == 1, what: "the next turn's warp state");
+      }
+    }
+
+    [Fact]
     public void worldKeepsVisibleObjectsAndGameKnowsPlayersAndTurn() {
       using (var h = startGame()) {
         var world = Harness.reach<WorldM>();
