@@ -248,7 +248,7 @@ namespace GamePlayer {
       float num(int i) => float.Parse(parts[i], CultureInfo.InvariantCulture);
       switch (parts[0]) {
         case "click": {
-          var go = find(arg, g => g.GetComponents<IPointerClickHandler>().Length > 0);
+          var go = find(arg, g => g.GetComponents<IPointerClickHandler>().Length > 0, parts.Length > 2 ? int.Parse(parts[2]) : 0);
           var sel = go.GetComponent<Selectable>();
           if (sel != null && !sel.IsInteractable()) Console.WriteLine($"{path(go)} is not interactable");
           else EngineHost.click(go);
@@ -315,10 +315,12 @@ namespace GamePlayer {
       return EngineHost.roots.SelectMany(r => walk(r.transform));
     }
 
-    // The object (or the binding holding it as a child) whose name or path ends with NAME.
-    static GameObject find(string name, Func<GameObject, bool> filter) {
+    // The object (or the binding holding it as a child) whose name or path ends with NAME; nth > 0 picks the nth of such objects in screen order.
+    static GameObject find(string name, Func<GameObject, bool> filter, int nth = 0) {
       bool named(GameObject g) => g != null && (path(g) == name || path(g).EndsWith("/" + name));
       var found = scene().Where(filter).ToList();
+      if (nth > 0) return found.Where(g => named(g) || named(g.transform.parent?.gameObject)).ElementAtOrDefault(nth - 1)
+        ?? throw new Exception($"no {nth}th active {name} on screen");
       return found.LastOrDefault(named) ?? found.LastOrDefault(g => named(g.transform.parent?.gameObject))
         ?? throw new Exception($"no active {name} on screen");
     }

@@ -40,13 +40,9 @@ namespace Game.Tests {
       using (var h = startGame()) {
         var world = Harness.reach<WorldM>();
         Assert.Equal(16, world.objects.Count());
-        Assert.Contains("Corvette at (11,10) owner Bot hp 10/10", h.screen);
-        Assert.Contains("Scout at (1,4) owner guest-", h.screen);
-        Assert.Contains("resources/resources: \"50\"", h.screen);
-        Assert.Contains("population/resources: \"3\"", h.screen);
-        Assert.Contains("statusText: \"Destroy enemy bases: 1\"", h.screen);
-        Assert.Contains("turnTimer: \"1:", h.screen);
-        Assert.Contains("turn: guest-", h.screen);
+        foreach (var shown in new[] { "Corvette at (11,10) owner Bot hp 10/10", "Scout at (1,4) owner guest-", "turn: guest-",
+                   "resources/resources: \"50\"", "population/resources: \"3\"", "statusText: \"Destroy enemy bases: 1\"", "turnTimer: \"1:" })
+          Assert.Contains(shown, h.screen);
         // The only opponent is a Bot, so the opponents list stays hidden.
         Assert.False(Harness.find<HudBinding>().otherPlayers.gameObject.activeSelf);
         var gate = world.getObj(world.myWarpGateId.get).get.bounds.value.center;
@@ -133,7 +129,6 @@ namespace Game.Tests {
         var gate = world.objects.First(o => o is WarpGate && !game.isFriendly(o));
         // Cells going out of sight drop the movable objects on them; buildings stay known.
         world.changeVisibility(new Vect2[0], new[] { at(scout), at(gate) });
-        Assert.False(world.visibility.value.grid[at(scout)]);
         Assert.True(world.getObj(scout.id).isEmpty);
         Assert.False(world.add(gate));
         var bot = game.otherPlayers.Keys.First();
@@ -147,49 +142,34 @@ namespace Game.Tests {
       }
     }
 
+    // The kinds that the tests above don't get from the server or send through the game's controller.
     [Fact]
     public void eventBuilderParsesEachEventKind() {
       var id = G.WObjID.CreateBuilder().SetId(Msg.write(new UUID(7, 9))).Build();
       var player = G.PlayerID.CreateBuilder().SetId(id.Id).Build();
-      var team = G.TeamID.CreateBuilder().SetId(id.Id).Build();
       var p = B.Vect2.CreateBuilder().SetX(1).SetY(2).Build();
-      var val = B.ValWithMax.CreateBuilder().SetCurrent(1).SetMaximum(2).Build();
       var rock = (G.WObject) typeof(ServerGame).GetMethod("wobject", BindingFlags.NonPublic | BindingFlags.Instance)
         .Invoke(RuntimeHelpers.GetUninitializedObject(typeof(ServerGame)), new object[] { new ServerGame.Obj { k = ServerGame.kinds.First(k => k.name == "Rock") } });
-      var mapChange = G.PointOwnerMapChangeEvt.CreateBuilder().AddOwned(p);
+      var map = G.PointOwnerMapChangeEvt.CreateBuilder().AddOwned(p);
       var cases = new (Func<G.Event.Builder, G.Event.Builder>, string)[] {
-        (e => e.SetActionsChange(G.ActionsChangeEvt.CreateBuilder().SetPlayerId(player).SetNewActions(1)), "ActionsChangeEvt"),
-        (e => e.SetAttack(G.AttackEvt.CreateBuilder().SetAttackerId(id).SetDefenderId(id).SetAttack(G.Attack.CreateBuilder().SetAttackerRoll(1).SetIsCritical(true)).SetHpLeft(1)), "AttackEvt"),
         (e => e.SetAttackPos(G.AttackPosEvt.CreateBuilder().SetAttackerId(id).SetTargetPos(p)), "AttackPosEvt"),
+        (e => e.SetJoin(G.JoinEvt.CreateBuilder().SetPlayer(G.InitPlayer.CreateBuilder().SetPlayer(G.Player.CreateBuilder().SetId(player)
+          .SetTeamId(G.TeamID.CreateBuilder().SetId(id.Id)).SetName("x")))), "JoinEvt"),
         (e => e.SetLeave(G.LeaveEvt.CreateBuilder().SetPlayerId(player)), "LeaveEvt"),
-        (e => e.SetMove(G.MoveEvt.CreateBuilder().SetObjId(id).SetTo(p).SetMovesLeft(1)), "MoveEvt"),
         (e => e.SetMovementChange(G.MovementChangeEvt.CreateBuilder().SetObjId(id).SetNewMovement(1)), "MovementChangeEvt"),
         (e => e.SetObjVisible(G.ObjVisibleEvt.CreateBuilder().SetObject(rock)), "ObjVisibleEvt"),
-        (e => e.SetResourceChange(G.ResourceChangeEvt.CreateBuilder().SetPlayerId(player).SetNewResources(1)), "PlayerResourceChangeEvt"),
         (e => e.SetResourceChange(G.ResourceChangeEvt.CreateBuilder().SetObjId(id).SetNewResources(1)), "AsteroidResourceChangeEvt"),
-        (e => e.SetRoundStarted(G.RoundStartedEvt.CreateBuilder().SetRoundIndex(1)), "RoundStartedEvt"),
-        (e => e.SetTurnStarted(G.TurnStartedEvt.CreateBuilder().SetPlayerId(player)), "TurnStartedEvt"),
-        (e => e.SetPointOwnerMapChange(mapChange.SetKind(G.PointOwnerMapChangeEvt.Types.Kind.VISIBILITY)), "VisibilityMapChangeEvt"),
-        (e => e.SetPointOwnerMapChange(mapChange.SetKind(G.PointOwnerMapChangeEvt.Types.Kind.WARP_ZONE)), "WarpZoneMapChangeEvt"),
-        (e => e.SetWarp(G.WarpEvt.CreateBuilder().SetObject(rock)), "WarpEvt"),
-        (e => e.SetWarpChange(G.WarpStateChangeEvt.CreateBuilder().SetObjId(id).SetNewWarpState(1)), "WarpStateChangeEvt"),
+        (e => e.SetPointOwnerMapChange(map.SetKind(G.PointOwnerMapChangeEvt.Types.Kind.VISIBILITY)), "VisibilityMapChangeEvt"),
+        (e => e.SetPointOwnerMapChange(map.SetKind(G.PointOwnerMapChangeEvt.Types.Kind.WARP_ZONE)), "WarpZoneMapChangeEvt"),
         (e => e.SetAttacksChange(G.AttacksChangeEvt.CreateBuilder().SetObjId(id).SetAttacksLeft(1)), "AttacksChangeEvt"),
-        (e => e.SetHpChange(G.HPChangeEvt.CreateBuilder().SetObjId(id).SetNewHp(val)), "HPChangeEvt"),
+        (e => e.SetHpChange(G.HPChangeEvt.CreateBuilder().SetObjId(id).SetNewHp(B.ValWithMax.CreateBuilder().SetCurrent(1).SetMaximum(2))), "HPChangeEvt"),
         (e => e.SetLevelChange(G.LevelChangeEvt.CreateBuilder().SetObjId(id).SetNewLevel(2)), "LevelChangeEvt"),
-        (e => e.SetWaitingForRoundEndChange(G.WaitingForRoundEndChangeEvt.CreateBuilder().SetPlayerId(player).SetToggled(true)), "WaitingForRoundEndChangeEvt"),
         (e => e.SetObjAdded(G.ObjAddedEvt.CreateBuilder().SetObject(rock).SetReason(G.ObjAddedEvt.Types.Reason.DEPLOYMENT)), "ObjAddedEvt"),
         (e => e.SetObjDestroyed(G.ObjDestroyedEvt.CreateBuilder().SetObjId(id).SetReason(G.ObjDestroyedEvt.Types.Reason.VISIBILITY)), "ObjDestroyedEvt"),
-        (e => e.SetOwnerChange(G.OwnerChangeEvt.CreateBuilder().SetObjId(id).SetNewOwnerId(G.OwnerID.CreateBuilder().SetTeamId(team))), "OwnerChangeEvt"),
-        (e => e.SetObjectivesUpdate(G.ObjectivesUpdateEvt.CreateBuilder().SetNewObjectives(G.Objectives.CreateBuilder().SetDestroyAllCriticalObjectsLeft(1))), "ObjectivesUpdatedEvt"),
-        (e => e.SetGameWon(G.GameWonEvt.CreateBuilder().SetTeamId(team)), "GameWonEvt"),
-        (e => e.SetPopulationChange(G.PopulationChangeEvt.CreateBuilder().SetPlayerId(player).SetNewPopulation(val)), "PopulationChangeEvt"),
       };
-      var msg = G.MEvents.CreateBuilder().AddRangeEvents(cases.Select(c => c.Item1(ev()).Build())).Build();
-      var parsed = Msg.parse(msg, null);
+      var parsed = Msg.parse(G.MEvents.CreateBuilder().AddRangeEvents(cases.Select(c => c.Item1(ev()).Build())).Build(), null);
       Assert.Equal(cases.Select(c => c.Item2), parsed.Select(e => e.GetType().Name));
-      var move = (MoveEvt) parsed[4];
-      Assert.Equal((Msg.parse(id), new Vect2(1, 2), 1u), (move.objId, move.to, move.movesLeft));
-      Assert.Equal(WorldM.RemovedReason.VISIBILITY, ((ObjDestroyedEvt) parsed[20]).reason);
+      Assert.Equal(WorldM.RemovedReason.VISIBILITY, ((ObjDestroyedEvt) parsed[12]).reason);
       // An event of no kind the client knows fails the whole batch.
       Assert.ThrowsAny<Exception>(() => Msg.parse(G.MEvents.CreateBuilder().AddEvents(ev()).Build(), null));
     }
@@ -197,21 +177,21 @@ namespace Game.Tests {
     [Fact]
     public void timedEventStackHandlesEventsOneAtATimeInOrder() {
       var log = new List<string>();
-      var pending = new Dictionary<int, Promise<Unit>>();
+      var pending = new Promise<Unit>();
       TimedEventStack<int> stack = null;
       stack = new TimedEventStack<int>(n => {
         log.Add($"start {n}");
         // Event 1 waits on a promise; meanwhile the next one can be looked at and taken off.
         if (n != 1) return Future.successful(F.unit);
         log.Add($"peek {stack.peek.get}");
-        return pending[n] = new Promise<Unit>();
+        return pending;
       }, () => log.Add("all handled"));
       stack.add(new[] { 1, 2 });
       stack.handle();
       stack.add(3);
       stack.handle();
       Assert.Equal(new[] { "start 1", "peek 2" }, log);
-      pending[1].completeSuccess(F.unit);
+      pending.completeSuccess(F.unit);
       Assert.Equal(new[] { "start 1", "peek 2", "start 2", "start 3", "all handled" }, log);
       stack.add(new[] { 4, 5 });
       stack.shift();

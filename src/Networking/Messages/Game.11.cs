@@ -7235,6 +7235,8 @@ namespace game_general.Networking.Messages {
 			public Builder SetAttackPos(AttackPosEvt.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); return SetAttackPos(builderForValue.Build()); }
 			public bool HasJoin => result.hasJoin;
 			public JoinEvt Join => result.Join;
+			public Builder SetJoin(JoinEvt value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasJoin = true; result.join_ = value; return this; }
+			public Builder SetJoin(JoinEvt.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); return SetJoin(builderForValue.Build()); }
 			public bool HasLeave => result.hasLeave;
 			public LeaveEvt Leave => result.Leave;
 			public Builder SetLeave(LeaveEvt value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasLeave = true; result.leave_ = value; return this; }
