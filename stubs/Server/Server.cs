@@ -39,19 +39,11 @@ namespace GameServer {
     public static void Main(string[] args) {
       var port = 5000;
       var checksum = ProtoChecksum.CHECKSUM;
-      var known = new List<Account>();
       for (var i = 0; i + 1 < args.Length; i += 2) {
         if (args[i] == "--port") port = int.Parse(args[i + 1]);
         else if (args[i] == "--checksum") checksum = args[i + 1];
-        // --account NAME:PASSWORD adds a registered account.
-        else if (args[i] == "--account") {
-          var np = args[i + 1].Split(':', 2);
-          known.Add(new Account { name = np[0], password = np[1] });
-        }
       }
-      var server = new Server(checksum);
-      server.accounts.AddRange(known);
-      server.start(port);
+      new Server(checksum).start(port);
       Thread.Sleep(Timeout.Infinite);
     }
 

@@ -4,7 +4,7 @@ using Xunit;
 namespace Game.Tests {
   public class TurnTests {
     // Logs in, opens 1v1 and waits until the game against a Bot is on screen.
-    static Harness inGame() {
+    internal static Harness inGame() {
       var h = new Harness();
       h.untilScreen("startButton");
       h.run("click startButton");
