@@ -106,6 +106,7 @@ namespace Game.Tests {
       world.changeVisibility(new Vect2[0], new[] { v(6, 7) });
       h.run("cell 6 7");
       Assert.Equal(v(6, 6), Assert.IsType<IntendedSelectedPosition>(intended).position);
+      world.changeVisibility(new[] { v(6, 7) }, new Vect2[0]);
     }
   }
 }

@@ -624,7 +624,7 @@ namespace game_general.Views.Game.World
                   
                   Fn<Future<Unit>> fireTween = () => fighterObjB.weaponPrefab.fire(
                       parent, firingSlotRandomWorldPoint, randomPoint, 
-                      fighterObj.fighterObj.stats.attack.median, targetMaxHP
+                      data.damage, targetMaxHP
                     );
 
                   // When already facing the target, or the rotation takes no time, the weapon
