@@ -74,7 +74,7 @@ namespace GamePlayer {
     }
 
     // Breadth-first over the objects reachable from the scene's components (fields, delegate targets, collections).
-    static object search(string typeName) {
+    internal static object search(string typeName) {
       var seen = new HashSet<object>(ReferenceEqualityComparer.Instance);
       var queue = new Queue<object>(EngineHost.roots.SelectMany(r => r.GetComponentsInChildren<Component>(true)));
       var count = 0;

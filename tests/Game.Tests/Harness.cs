@@ -64,8 +64,7 @@ namespace Game.Tests {
       EngineHost.roots.SelectMany(r => r.GetComponentsInChildren<T>(true)).FirstOrDefault();
 
     /// <summary>The game's object of type T reached from the scene, found as the Player's world summary finds its models.</summary>
-    public static T reach<T>() where T : class => (T) typeof(Player).Assembly.GetType("GamePlayer.WorldPrinter")
-      .GetMethod("search", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).Invoke(null, new object[] { typeof(T).Name });
+    public static T reach<T>() where T : class => (T) WorldPrinter.search(typeof(T).Name);
 
     static void reset() {
       foreach (var root in EngineHost.roots) UnityEngine.Object.DestroyImmediate(root);
