@@ -42,7 +42,7 @@ namespace GamePlayer {
           var owner = get(get(owned, "owner"), "value")?.ToString() ?? "";
           var who = names.FirstOrDefault(kv => kv.Key != "" && owner.Contains(kv.Key)).Value ?? owner;
           line += $" owner {who} hp {get(get(owned, "hp"), "value")}";
-        }
+        } else if (get(o, "resources") is object res) line += $" resources {get(res, "value")}";
         sb.Append(line + "\n");
       }
       // The selection, as its rings and zones would show it.

@@ -91,13 +91,15 @@ namespace GameServer {
         // Mirror the corner-0 layout for the other corners.
         if (c == 1 || c == 2) x = W - (int) kd.size - x;
         if (c == 1 || c == 3) y = H - (int) kd.size - y;
-        objs.Add(new Obj { k = kd, x = x, y = y, owner = owner, hp = kd.hp, movement = kd.move * 1000, attacksLeft = kd.attacks, warpState = kd.warpTime });
+        objs.Add(new Obj { k = kd, x = x, y = y, owner = kd.owned ? owner : -1, hp = kd.hp, movement = kd.move * 1000, attacksLeft = kd.attacks, warpState = kd.warpTime });
       }
       for (var i = 0; i < seats.Count && i < 4; i++) {
         add("WarpGate", 1, 1, i);
         add("Corvette", 4, 1, i);
         add("Wasp", 4, 3, i);
         add("Scout", 1, 4, i);
+        // Each seat's own asteroid, inside its warp zone, for an extractor.
+        add("Asteroid", 3, 0, i);
       }
       add("Asteroid", 7, 5, -1); add("Asteroid", 8, 6, -1);
       add("Rock", 7, 2, -1); add("Rock", 8, 9, -1);
@@ -177,7 +179,7 @@ namespace GameServer {
         ("Fighter", () => build(T.GetNestedType("Fighter"), ("AttacksLeft", () => o.attacksLeft), ("Level", () => 1u))),
         ("Movable", () => build(T.GetNestedType("Movable"), ("Movement", () => o.movement))),
         ("Resources", () => o.resources),
-        ("ExtractionSpeed", () => G.WObject.Types.Asteroid.Types.ExtractionSpeed.MEDIUM));
+        ("ExtractionSpeed", () => SPEED));
       return (G.WObject) build(typeof(G.WObject), (o.k.name, () => msg));
     }
 
@@ -204,11 +206,15 @@ namespace GameServer {
       for (var t = 0; t < teams.Count; t++) if (t != self.team) b.AddOtherTeams(G.Team.CreateBuilder().SetId(tid(t)));
       foreach (var s in seats.Where(s => s != self))
         b.AddOtherPlayers(G.InitPlayer.CreateBuilder().SetPlayer(player(s)).SetState(state(seats.IndexOf(s))));
-      foreach (var (sp, rate) in new[] { (G.WObject.Types.Asteroid.Types.ExtractionSpeed.FAST, 3u),
-                 (G.WObject.Types.Asteroid.Types.ExtractionSpeed.MEDIUM, 2u), (G.WObject.Types.Asteroid.Types.ExtractionSpeed.SLOW, 1u) })
+      foreach (var (sp, rate) in rates)
         b.AddExtractionSpeedRates(G.MInit.Types.ExtractionSpeedRate.CreateBuilder().SetExtractionSpeed(sp).SetResourcesPerTurn(rate));
       return b.Build();
     }
+
+    // Every asteroid extracts at SPEED; the rates are the resources each speed gives a turn.
+    const G.WObject.Types.Asteroid.Types.ExtractionSpeed SPEED = G.WObject.Types.Asteroid.Types.ExtractionSpeed.MEDIUM;
+    static readonly (G.WObject.Types.Asteroid.Types.ExtractionSpeed, uint)[] rates = { (G.WObject.Types.Asteroid.Types.ExtractionSpeed.FAST, 3u),
+      (G.WObject.Types.Asteroid.Types.ExtractionSpeed.MEDIUM, 2u), (G.WObject.Types.Asteroid.Types.ExtractionSpeed.SLOW, 1u) };
 
     bool inWarpZone(int seat, int x, int y) =>
       objs.Any(o => o.owner == seat && o.k.name == "WarpGate" && Math.Abs(x - o.x - 0.5) + Math.Abs(y - o.y - 0.5) <= 4);
@@ -365,7 +371,10 @@ namespace GameServer {
       if (s.resources < k.cost) return "Not enough resources";
       if (popOf(me) + k.pop > s.popMax) return "Not enough population";
       if (x < 0 || y < 0 || x >= W || y >= H || !inWarpZone(me, x, y)) return "Not in warp zone";
-      if (at(x, y) != null) return "Cell is taken";
+      // An extractor goes onto an asteroid that holds none yet; everything else onto a free cell.
+      var cell = objs.Where(o => o.contains(x, y)).Select(o => o.k.name).ToList();
+      if (k.name == "Extractor" && !cell.Contains("Asteroid")) return "No asteroid there";
+      if (k.name == "Extractor" ? cell.Contains("Extractor") : cell.Count > 0) return "Cell is taken";
       var o = new Obj { k = k, x = x, y = y, owner = me, hp = k.hp, movement = k.move * 1000, attacksLeft = k.attacks, warpState = 0 };
       objs.Add(o);
       s.resources -= k.cost;
@@ -397,8 +406,18 @@ namespace GameServer {
           objs.Add(n);
           evt(e => e.SetObjAdded(G.ObjAddedEvt.CreateBuilder().SetObject(wobject(n)).SetReason(G.ObjAddedEvt.Types.Reason.DEPLOYMENT)));
           break;
+        case "Extractor":
+          // Moves the asteroid's extraction rate (what is left, at most) to the owner.
+          var a = objs.First(x => x.k.name == "Asteroid" && x.contains(o.x, o.y));
+          var got = Math.Min(a.resources, rates.First(r => r.Item1 == SPEED).Item2);
+          if (got == 0) break;
+          a.resources -= got;
+          seats[me].resources += got;
+          evt(e => e.SetResourceChange(G.ResourceChangeEvt.CreateBuilder().SetObjId(oid(a)).SetNewResources(a.resources)));
+          resourcesChanged(me);
+          break;
         default:
-          // Other specials give resources (the extractor's fixed amount).
+          // Other specials give a fixed amount of resources.
           seats[me].resources += 5;
           resourcesChanged(me);
           break;

@@ -39,7 +39,7 @@ namespace Game.Tests {
     public void initShowsTheWorldAndTheHud() {
       using (var h = startGame()) {
         var world = Harness.reach<WorldM>();
-        Assert.Equal(16, world.objects.Count());
+        Assert.Equal(18, world.objects.Count());
         foreach (var shown in new[] { "Corvette at (11,10) owner Bot hp 10/10", "Scout at (1,4) owner guest-", "turn: guest-",
                    "resources/resources: \"50\"", "population/resources: \"3\"", "statusText: \"Destroy enemy bases: 1\"", "turnTimer: \"1:" })
           Assert.Contains(shown, h.screen);

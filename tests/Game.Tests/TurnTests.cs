@@ -38,5 +38,26 @@ namespace Game.Tests {
         h.until(() => !h.screen.Contains("Wasp at (11,8) owner Bot hp 6/6"), what: "the Bot's Wasp hit");
       }
     }
+
+    [Fact]
+    public void playerWarpsAnExtractorOntoAnAsteroidAndForceExtracts() {
+      using (var h = inGame()) {
+        h.run("cell 3 0");
+        h.untilScreen("selected: Asteroid at (3,0)");
+        h.run("click clickZone");
+        h.untilScreen("Extractor at (3,0) owner");
+        h.untilScreen("resources: 30");
+        // Warping in takes the extractor two turns; each turn gives 10 resources.
+        h.run("click autoPass");
+        h.untilScreen("resources: 40");
+        h.run("click autoPass");
+        h.untilScreen("resources: 50");
+        h.run("cell 3 0");
+        h.untilScreen("selected: Extractor at (3,0)");
+        h.run("click clickZone");
+        h.untilScreen("Asteroid at (3,0) resources 98");
+        h.untilScreen("resources: 52");
+      }
+    }
   }
 }
