@@ -72,6 +72,8 @@ namespace game_general.Models.Game.Events {
             o.movableObj.movement.value = Movement.fromAbsolute(movesLeft);
             o.movableObj.moving.value = true;
             o.setPosition(path).subscribe(v => {
+              // A cell off the path, or one already passed, fires nothing.
+              if (!path.Skip(currentEventIdx).Contains(v)) return;
               // Entries for points the position stream didn't emit are flushed in order, so none
               // are lost when positions are skipped.
               while (currentEventIdx < eventsAtPoints.Count && eventsAtPoints[currentEventIdx]._1 != v) {
