@@ -110,6 +110,7 @@ namespace game_general.Views
             Act onNone
         ) {
             var destroyTween = F.none<Act>();
+            ITweenFuture lastTween = null;
             return optObs.subscribe(opt => opt.voidFold(
                 () => {
                     destroyTween.each(a => a());
@@ -119,8 +120,9 @@ namespace game_general.Views
                 a => {
                     var tween = onSome(a);
                     destroyTween = F.some<Act>(tween.destroy);
+                    lastTween = tween;
                     // After success there is nothing left to destroy, so the handle is cleared.
-                    tween.onSuccess(_ => destroyTween = F.none<Act>());
+                    tween.onSuccess(_ => { if (lastTween == tween) destroyTween = F.none<Act>(); });
                 }
             ));
         }
