@@ -325,9 +325,10 @@ namespace game_general.Views.Game {
         e is Models.Game.HUD.Error err ? F.some(err.message) : e is Info info ? F.some(info.message) : F.none<string>()
       ).subscribe(showInfo));
       ASync.EveryFrame(() => {
+        if (binding == null) return false;
         if (binding.infoOnTop.gameObject.activeSelf && Time.time >= showUntil)
           binding.infoOnTop.gameObject.SetActive(false);
-        // Returning true keeps this per-frame check running for as long as the callback lives.
+        // Returning true keeps this per-frame check running for as long as the HUD binding exists.
         return true;
       });
     }
@@ -849,6 +850,8 @@ namespace game_general.Views.Game {
     /// </summary>
     com.beltelor.TLPLib.Reactive.IObservable<Option<IWObject>> nextUnitObs(ButtonView button, GameST game, WorldM world) {
       var emmitedUnits = new HashSet<IWObject>();
+      // Each new turn offers every unit again.
+      track(game.activePlayer.subscribe(_ => emmitedUnits.Clear()));
       bool unitSelectable(IWObject obj) {
         return emmitedUnits.Contains(obj) == false ?
           F.opt(obj as IWarpableObj).filter(o => o.warpableObj.isWarpedIn && game.isFriendly(o.ownedObj.owner.value))
