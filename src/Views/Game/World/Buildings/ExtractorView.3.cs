@@ -195,6 +195,7 @@ namespace game_general.Views.Game.World.Buildings {
         // offscreen.
         if (!visible) tween.pause(); else tween.play();
       }));
+      track(new Subscription(() => tween.destroy()));
     }
 
     void applyRotation(float one, float delayBefore, float delayAfter, float startRot, float endRot, float t) {
