@@ -65,8 +65,13 @@ namespace game_general.Views.Game.World.Combat {
 
             positionBeam(muzzleT, beamT, damageT, source, targetStart);
             // The beam starts at zero size; if the scaling duration is zero, no tween runs and it
-            // stays at zero.
+            // takes its full size at once.
             beamT.localScale = Vector3.zero;
+            if (beamScaling.duration <= 0) {
+                beamT.setScale(x: scale.x.some(), y: scale.y.some());
+                muzzleT.setScale(x: scale.x.some(), y: scale.y.some());
+                damageT.setScale(x: scale.x.some(), y: scale.y.some());
+            }
 
             // autoRemoveOnComplete is turned off so the tween still exists when the movement
             // finishes and can be completed and destroyed there.
@@ -112,16 +117,16 @@ namespace game_general.Views.Game.World.Combat {
                         hTransform.LookAt(source);
                         ASync.WithDelay(destroyHitAfterS, h.release);
 
-                        // The muzzle and damage object are freed only inside this block, so they
-                        // stay alive when no scaling tween exists.
+                        // The muzzle and damage object are freed whether or not a scaling tween
+                        // exists.
                         scalingTween.each(
                             t => {
                                 t.complete();
                                 t.destroy();
-                                muzzle.release();
-                                Destroy(damageObj);
                             }
                         );
+                        muzzle.release();
+                        Destroy(damageObj);
                         Destroy(beam.gameObject, destroyTime);
                     }
                 )
