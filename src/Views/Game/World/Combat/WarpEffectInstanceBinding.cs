@@ -64,11 +64,12 @@ namespace game_general.Views.Game.World.Combat {
       block.AddFloat("_Multiply", goingMultiply);
       goingParticles = createParticles(goingGO);
       startDraw();
+      if (doFinish) multiTurnFinish();
     }
 
     /// <summary>
-    /// A finish request made before MULTI_GOING is kept in doFinish. The draw loop then retries it
-    /// every frame until going begins.
+    /// A finish request made before MULTI_GOING is kept in doFinish. It is then carried out as soon
+    /// as going begins.
     /// </summary>
     public void multiTurnFinish() {
       doFinish = true;
@@ -99,7 +100,7 @@ namespace game_general.Views.Game.World.Combat {
       yield return animateMultiply(rise, 0, goingMultiply);
       state = State.MULTI_START_FINISHED;
       // Going starts straight after the start rise ends. Any finish already requested is then
-      // picked up by the draw loop.
+      // picked up when going begins.
       multiTurnGoing();
     }
 
