@@ -40,11 +40,13 @@ namespace game_general.Views.Game.World.Props {
       // Cluster spin is 2-15 degrees a second, in a random direction.
       var rotation = Random.Range(2f, 15f) * randomSign();
       com.beltelor.TLPLib.Concurrent.ASync.EveryFrame(() => {
+        if (!parent) return false;
         parent.Rotate(Vector3.up, rotation * Time.deltaTime);
         for (var i = 0; i < rotations.Length; i++) { 
+          if (!rotations[i]._3) return false;
           rotations[i]._3.Rotate(rotations[i]._1, rotations[i]._2 * Time.deltaTime);
         }
-        // Returning true keeps the callback running; nothing here stops it when the rocks are
+        // Returning true keeps the callback running; it stops once the parent or a rock is
         // destroyed.
         return true;
       });
