@@ -481,7 +481,7 @@ namespace game_general.Views.Game.World
                 var moveTrail = addView(new MoveTrailView(
                   mBind.thrusters.transform, mBind.moveTrail, ownerColorVal
                 ));
-                moveTrail.transform.localPosition = center;
+                moveTrail.transform.position = center;
               });
             });
 
