@@ -40,6 +40,22 @@ namespace Game.Tests {
     }
 
     [Fact]
+    public void nextUnitStepsThroughTheReadyUnitsAgainEachTurn() {
+      using (var h = inGame()) {
+        foreach (var unit in new[] { "Corvette at (4,1)", "Wasp at (4,3)", "Scout at (1,4)" }) {
+          h.run("click nextUnit");
+          h.untilScreen("selected: " + unit);
+        }
+        h.run("click nextUnit");
+        h.untilScreen("infoOnTop/text: \"No more ready units!\"");
+        h.run("click autoPass");
+        h.untilScreen("resources: 60");
+        h.run("click nextUnit");
+        h.untilScreen("selected: Corvette at (4,1)");
+      }
+    }
+
+    [Fact]
     public void playerWarpsAnExtractorOntoAnAsteroidAndForceExtracts() {
       using (var h = inGame()) {
         h.run("cell 3 0");
