@@ -199,7 +199,7 @@ namespace game_general.Controllers {
                 );
 
             // The object is made visible first, so that it has a view for the rotation hint below.
-            var obj = ovEvt.Invoke2(gameEventDeps);
+            var obj = ovEvt.invokeReturningObj(gameEventDeps);
             target.voidFold(
                 () => { /* Object did not get rotated towards anything */ },
                 tgt => { worldView.viewFor(obj).hintRotationTowards(tgt); }

@@ -63,10 +63,10 @@ namespace game_general.Networking {
         
     static void threadMain(InetAddr addr, Promise<Client> promise) {
       try {
-        var client1 = new TcpClient();
-        client1.Connect(addr.host, addr.port);
-        if (client1.Connected) {
-          var client = new Client(addr, client1);
+        var tcpClient = new TcpClient();
+        tcpClient.Connect(addr.host, addr.port);
+        if (tcpClient.Connected) {
+          var client = new Client(addr, tcpClient);
           ASync.OnMainThreadSync(() => promise.completeSuccess(client));
           ASync.onAppQuit.subscribe(_ => client.disconnect());
           client.startReading();

@@ -67,15 +67,15 @@ namespace game_general.Utils.Algorithms {
       /// origin itself never has one.
       /// </summary>
       public Option<Path> pathFor(Vect2 vect) {
-        var __node = data.get(vect).filter(n =>
+        var nodeOpt = data.get(vect).filter(n =>
           (! n.isAttackable || data[n.origin].distance.getOrElse(Movement.zero).value != 0) && n.origin != vect
         );
 
-        if (__node.isEmpty) return none<Path>();
+        if (nodeOpt.isEmpty) return none<Path>();
 
         var path = new List<Vect2>();
         var pos = vect;
-        var node = __node.get;
+        var node = nodeOpt.get;
          
         // aggregate the path
         while (node.origin != pos) {

@@ -253,7 +253,7 @@ namespace game_general.Models.Game.Events {
     }
 
     public override void Invoke(GameEventDeps deps) {
-      Invoke2(deps);
+      invokeReturningObj(deps);
     }
 
     /// <summary>
@@ -261,7 +261,7 @@ namespace game_general.Models.Game.Events {
     /// returned, so references held by others stay valid. Update errors are logged and the current
     /// object is still returned.
     /// </summary>
-    public IWObject Invoke2(GameEventDeps deps) =>
+    public IWObject invokeReturningObj(GameEventDeps deps) =>
       deps.world.getObj(obj.id).fold(
         () => {
           addToWorld(deps.world, obj);

@@ -16,13 +16,13 @@ namespace game_general.Models.Game.Events {
 
     public override string ToString() { return $"ObjAddedEvt[obj: {obj}, reason: {reason}]"; }
 
-    public override Future<Unit> Invoke(GameEventDeps deps) => Invoke2(deps).map(_ => F.unit);
+    public override Future<Unit> Invoke(GameEventDeps deps) => invokeReturningObj(deps).map(_ => F.unit);
 
     /// <summary>
     /// If the id is already in the world, nothing is added and the existing object is returned
     /// after the error, so callers always get the object that is in the world.
     /// </summary>
-    public Future<IWObject> Invoke2(GameEventDeps deps) => deps.world.getObj(obj.id).fold(
+    public Future<IWObject> invokeReturningObj(GameEventDeps deps) => deps.world.getObj(obj.id).fold(
       () => focusedTurnFinishedAnimatedEvt(deps, new PositionFocusTarget(obj.position).focus(pan: true), () => {
         addToWorld(deps.world, obj);
         return Future.successful(obj);

@@ -64,9 +64,9 @@ namespace game_general.Models.Game.World {
     R visit(Scout scout);
     R visit(Wasp wasp);
 
-    R visit(Rock wasp);
-    R visit(Crystal wasp);
-    R visit(Brush wasp);
+    R visit(Rock rock);
+    R visit(Crystal crystal);
+    R visit(Brush brush);
 
     R visit(PopulationTower populationTower);
     R visit(ActionTower actionTower);

@@ -354,7 +354,7 @@ namespace game_general.Models.Game.World {
     /// </summary>
     public Option<A> getObj<A>(Vect2 vect2) where A : class {
       var maybeObjs = _objects.get(vect2);
-      var maybeObjArr = maybeObjs.map(xd<A>);
+      var maybeObjArr = maybeObjs.map(sortedBySelectionPriority);
       var obj = maybeObjArr.flatMap(hs => hs.collectFirst(a => F.opt(a as A)));
       return obj;
     }
@@ -408,7 +408,7 @@ namespace game_general.Models.Game.World {
       return _objects.Remove(id);
     }
 
-    private IWObject[] xd<A>(IEnumerable<IWObject> hs) where  A: class {
+    private IWObject[] sortedBySelectionPriority(IEnumerable<IWObject> hs) {
       var ha = hs.ToArray();
       // Sorts by descending priority: blocking objects (10) come before asteroids (1), which come
       // before non-blocking objects (0), so the first match is the most prominent object on the
