@@ -28,11 +28,11 @@ namespace game_general.Models {
         /// one-tile box at startPoint.
         /// </summary>
         public static WBounds @from(Vect2 startPoint, IEnumerable<Vect2> points) {
-            Vect2 v = startPoint; var x = v.x; var y = v.y;
-            Vect2 v1 = startPoint; var xMax = v1.x; var yMax = v1.y;
-            foreach (var v2 in points) {
-              x = Math.Min(x, v2.x); y = Math.Min(y, v2.y);
-              xMax = Math.Max(xMax, v2.x); yMax = Math.Max(yMax, v2.y);
+            var x = startPoint.x; var y = startPoint.y;
+            var xMax = startPoint.x; var yMax = startPoint.y;
+            foreach (var point in points) {
+              x = Math.Min(x, point.x); y = Math.Min(y, point.y);
+              xMax = Math.Max(xMax, point.x); yMax = Math.Max(yMax, point.y);
             }
             return new WBounds(new Vect2(x, y), new Vect2(xMax, yMax));
         }

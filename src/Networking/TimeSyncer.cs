@@ -70,8 +70,7 @@ namespace game_general.Networking {
       if (!bestData.isDefined) return serverTime;
       else {
         var data = bestData.get;
-        var ret = serverTime + data.clockDiff;
-        return ret;
+        return serverTime + data.clockDiff;
       }
     }
   }

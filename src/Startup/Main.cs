@@ -50,8 +50,7 @@ namespace game_general.Startup {
       var listener = new GameObject("Dev Shortcuts");
 
       Act initViewer = () => {
-        var _viewer = LogViewer.instantiate();
-        _viewer.moveToLast();
+        LogViewer.instantiate().moveToLast();
       };
 
       Act initDev = () => {

@@ -23,7 +23,7 @@ namespace game_general.Utils.Algorithms {
     /// Step cost of each entry in directions, measured from the zero vector, so distances[i] is the
     /// price of moving by directions[i]; the two arrays must keep the same order.
     /// </summary>
-    static readonly Movement[] distances = directions.Select(dir => { var v = default(Vect2); return v.movementDistance(dir); }).ToArray();
+    static readonly Movement[] distances = directions.Select(dir => default(Vect2).movementDistance(dir)).ToArray();
 
     /// <summary>
     /// Result of one search: a map from tile to Node holding both movement tiles (with a distance)
@@ -98,9 +98,7 @@ namespace game_general.Utils.Algorithms {
 
         // The filter above rules out vect being the origin, so at least one step stays after the
         // origin is removed and the non-empty list is always present.
-        var result = new Path(begin, NonEmptyROC.fromList(path).get);
-
-        return some(result);
+        return some(new Path(begin, NonEmptyROC.fromList(path).get));
       }
 
       /// <summary>

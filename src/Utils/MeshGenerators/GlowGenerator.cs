@@ -184,8 +184,7 @@ namespace game_general.Utils.MeshGenerators {
           // that was visited once still starts another walk.
           if (visitedNodes[x, y] != 0 && (quad != 9 || visitedNodes[x, y] != 1)) continue;
 
-          var start2 = new Vect2(x, y);
-          var list = walkContour(start2, cornerRadius, square, visitedNodes, cd);
+          var list = walkContour(new Vect2(x, y), cornerRadius, square, visitedNodes, cd);
 
           // With quadSize set, the glow mesh is only the padded quad, so cell contours are left
           // out of tessellation.
@@ -225,8 +224,8 @@ namespace game_general.Utils.MeshGenerators {
           // Maps mesh units back to texture pixels: one unit is resolution pixels, shifted by the
           // padding and half a pixel to sample pixel centres.
           var uv = vertices.Select(vert => new Vector2(
-            (vert.x * resolution + padding + 0.5f) / (float) w,
-            (vert.y * resolution + padding + 0.5f) / (float) h
+            (vert.x * resolution + padding + 0.5f) / w,
+            (vert.y * resolution + padding + 0.5f) / h
           )).ToArray();
 
           glowMesh.vertices = vertices;
@@ -308,8 +307,8 @@ namespace game_general.Utils.MeshGenerators {
 
         if (lastDirectionIndex != dirIndex) {
           if (cornerRadius != 0) {
-            var startAngle = Mathf.Atan2( (float) -dirs[dirIndex].y, (float) -dirs[dirIndex].x);
-            var endAngle = Mathf.Atan2((float) dirs[lastDirectionIndex].y, (float) dirs[lastDirectionIndex].x);
+            var startAngle = Mathf.Atan2( -dirs[dirIndex].y, -dirs[dirIndex].x);
+            var endAngle = Mathf.Atan2(dirs[lastDirectionIndex].y, dirs[lastDirectionIndex].x);
             
             var delta = Geometry2D.NormalizeRadiansAroundZero(endAngle - startAngle);
             

@@ -38,8 +38,7 @@ namespace game_general.Models.Game.Events {
           // HP is set only after the first attack animation finishes, so the hit lands visually
           // before the health changes.
           return animatedEvt(deps).flatMap(_ => {
-            var o = defender.ownedObj;
-            o.setHp(defender.ownedObj.hp.value.withValue(hpLeft), attack.isCritical);
+            defender.ownedObj.setHp(defender.ownedObj.hp.value.withValue(hpLeft), attack.isCritical);
             // A defender at zero HP is removed only when it can't respawn. Respawnable objects
             // stay in the world with 0 HP.
             if (hpLeft == 0 && !defender.ownedObjStats.ownedObj.isRespawnable)

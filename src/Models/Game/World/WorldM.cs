@@ -72,7 +72,6 @@ namespace game_general.Models.Game.World {
         }
         _objects.Add(o);
       }
-      var size = bounds.size;
       _warpZone = RxRef.a(grid(bounds, warpZonePoints));
       warpZoneGrid = warpZone.map(gwb => Ver.a(gwb.grid));
       _visibility = RxRef.a(grid(bounds, visiblePoints));
@@ -175,11 +174,7 @@ namespace game_general.Models.Game.World {
                             .filter(n => n.isAttackable);
 
                           var atkPos = getPreviosPathEndPoint(sel, pathData);
-                          bool wasVisible = false;
-                          {
-                            var vis = visibilityGrid.value.value;
-                            wasVisible = vis.get(v).getOrElse(false);
-                          }
+                          var wasVisible = visibilityGrid.value.value.get(v).getOrElse(false);
 
                           // The old path is kept only when the clicked cell is attackable and
                           // within range of the previous path end; otherwise a new path to the
@@ -304,8 +299,7 @@ namespace game_general.Models.Game.World {
 
     private static GridWithChangedBounds grid(WBounds bounds, IEnumerable<Vect2> points) {
       // One bit per cell of the whole world, all false until the given points are set.
-      var a = new BitArray(bounds.size.linearSize);
-      var grid = new Grid(bounds, a);
+      var grid = new Grid(bounds, new BitArray(bounds.size.linearSize));
       changeZoneArr(grid, points, true);
       return new GridWithChangedBounds(grid, F.none<WBounds>());
     }
@@ -355,8 +349,7 @@ namespace game_general.Models.Game.World {
     public Option<A> getObj<A>(Vect2 vect2) where A : class {
       var maybeObjs = _objects.get(vect2);
       var maybeObjArr = maybeObjs.map(sortedBySelectionPriority);
-      var obj = maybeObjArr.flatMap(hs => hs.collectFirst(a => F.opt(a as A)));
-      return obj;
+      return maybeObjArr.flatMap(hs => hs.collectFirst(a => F.opt(a as A)));
     }
 
     private int getSelectionPriority(IWObject obj) {

@@ -44,9 +44,7 @@ namespace game_general.Models.Game.World {
     }
 
     Option<HashSet<WObjID>> getIds(Vect2 vect) {
-      var ioptByVect = byCoord.get(vect);
-      ioptByVect = ioptByVect.filter(hs => hs.Count != 0);
-      return ioptByVect;
+      return byCoord.get(vect).filter(hs => hs.Count != 0);
     }
 
     public Option<IEnumerable<IWObject>> get(Vect2 vect2) {
@@ -86,8 +84,7 @@ namespace game_general.Models.Game.World {
 
     void clearPositions(WObjID id, WBounds bounds) {
       foreach (var p in bounds.points()) {
-        var ioptHs = getIds(p);
-        ioptHs.each(hs => hs.Remove(id));
+        getIds(p).each(hs => hs.Remove(id));
       }
     }
 
