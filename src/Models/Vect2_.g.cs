@@ -110,7 +110,7 @@ namespace game_general.Models {
     }
 
     public Movement movementDistance(Vect2 v) {
-      return Movement.fromAbsolute((uint)(lineDistance(v) * 1000));
+      return Movement.fromAbsolute((uint)(lineDistance(v) * Movement.MULTIPLIER));
     }
 
     #endregion

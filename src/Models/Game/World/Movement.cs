@@ -13,7 +13,7 @@ namespace game_general.Models.Game.World {
     static readonly IEqualityComparer<Movement> ValueComparerInstance = new ValueEqualityComparer();
 
     public static readonly Movement zero = new Movement(0);
-    public static readonly Movement one = new Movement(1000);
+    public static readonly Movement one = new Movement(MULTIPLIER);
 
     sealed class ValueEqualityComparer : IEqualityComparer<Movement> {
       public bool Equals(Movement x, Movement y) { return x.value == y.value; }

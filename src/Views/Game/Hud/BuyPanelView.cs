@@ -175,7 +175,7 @@ namespace game_general.Views.Game.Hud {
         s => F.opt(s as IOwnedObjStats).map(st => st.ownedObj.visibility)
       );
       singleStat("Movement", binding.icons.movement,
-        s => F.opt(s as IMovableObjStats).map(st => st.movableObj.movementRange.value / 1000)
+        s => F.opt(s as IMovableObjStats).map(st => st.movableObj.movementRange.value / Movement.MULTIPLIER)
       );
       singleStat("Damage", binding.icons.damage,
         s => F.opt(s as IFighterObjStats).map(st => st.fighterObj.attack.median)
