@@ -37,15 +37,15 @@ namespace game_general.Views
         protected AnimatedView(BindingType binding) : base(binding) {
             // Assigned in every constructor because the initializer reads animationsRunning, an
             // instance member.
-            _animationsFinished = _get_animationsFinished;
+            _animationsFinished = zeroAnimationsRunning;
         }
 
         protected AnimatedView(Canvas uiCanvas, IPrefabBinding<BindingType> prefab) : base(uiCanvas, prefab) {
-            _animationsFinished = _get_animationsFinished;
+            _animationsFinished = zeroAnimationsRunning;
         }
 
         protected AnimatedView(Transform parent, IPrefabBinding<BindingType> prefab) : base(parent, prefab) {
-            _animationsFinished = _get_animationsFinished;
+            _animationsFinished = zeroAnimationsRunning;
         }
 
         protected A addView<A>(A view) where A: IView {
@@ -140,7 +140,7 @@ namespace game_general.Views
             track(animationsFinished.subscribe(_ => Log.info($"{this} animations finished")));
         }
 
-        private com.beltelor.TLPLib.Reactive.IObservable<Unit> _get_animationsFinished {
+        private com.beltelor.TLPLib.Reactive.IObservable<Unit> zeroAnimationsRunning {
             // Fires each time the count reaches zero, and also when it is set to zero again.
             get { return animationsRunning.filter(cnt => cnt == 0).discardValue(); }
         }

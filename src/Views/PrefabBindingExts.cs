@@ -29,7 +29,7 @@ namespace game_general.Views
         /// Created when the class is first used; every released instance is parented here while it
         /// sits inactive.
         /// </summary>
-        private static readonly Transform objectPoolGo = new GameObject("Object pool").transform;
+        private static readonly Transform objectPool = new GameObject("Object pool").transform;
 
         public static A doInstantiate<A>(this IPooledPrefabBinding<A> prefab, Transform parent) where A : PooledBinding {
             return borrow(prefab, parent);
@@ -49,13 +49,13 @@ namespace game_general.Views
                     // The pool runs this on release: it hides the instance, moves it under the
                     // pool root, then resets its state.
                     b.gameObject.SetActive(false);
-                    b.gameObject.transform.SetParent(objectPoolGo, worldPositionStays: false);
+                    b.gameObject.transform.SetParent(objectPool, worldPositionStays: false);
                     b.reset();
                 });
                 var release = new Release(obj => {
                     // An object already under the pool root was already returned, so a second
                     // release does nothing instead of adding it to the pool twice.
-                    if (obj.transform.parent == objectPoolGo) 
+                    if (obj.transform.parent == objectPool) 
                     {
                         return;
                     }

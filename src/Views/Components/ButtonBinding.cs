@@ -18,11 +18,11 @@ namespace game_general.Views.Components {
     public ButtonView(
       ButtonBinding binding, com.beltelor.TLPLib.Functional.Option<KeyCode> keyOpt = default(com.beltelor.TLPLib.Functional.Option<KeyCode>)
     ) : base(binding) {
-      var click1 = com.beltelor.TLPLib.Binding.UGUIBind.clicksObservable(binding.button);
-      var click2 = keyOpt.map(key => gameObject.keyDown(key).map(_ => binding.button));
+      var buttonClicks = com.beltelor.TLPLib.Binding.UGUIBind.clicksObservable(binding.button);
+      var keyClicksOpt = keyOpt.map(key => gameObject.keyDown(key).map(_ => binding.button));
       // With no key the click comes from the button alone; with a key, key-down events are joined
       // in and report the same button.
-      click = click2.fold(click1, click1.join);
+      click = keyClicksOpt.fold(buttonClicks, buttonClicks.join);
     }
   }
 }

@@ -408,11 +408,11 @@ namespace game_general.Views.Game {
 
       var actionsVal = game.selfState.map(st => st.actions);
       track(actionsVal.zip(turnEndedVal).subscribe(t => {
-          var p1 = t._1;
+          var actionsLeft = t._1;
           var ended = t._2;
           // Skip turn is offered only when the player has actions left and a warp gate action
           // exists.
-          var hasAvailableActions = p1 > 0 && warpGateHudAction.isSome;
+          var hasAvailableActions = actionsLeft > 0 && warpGateHudAction.isSome;
           binding.skipTurn.SetActive(hasAvailableActions && !ended);
           binding.turnTextNoTimer.gameObject.SetActive(!hasAvailableActions && !ended);
       }));

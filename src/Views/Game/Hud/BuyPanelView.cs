@@ -112,9 +112,9 @@ namespace game_general.Views.Game.Hud {
 
       // Tab click handling
       track(clickedTab.subscribe((tab) => {
-        var _tUnits = tab == WarpableGroup.UNIT;
-        tabUnitsView.setActive(_tUnits);
-        tabBuildingsView.setActive(!_tUnits);
+        var unitsTab = tab == WarpableGroup.UNIT;
+        tabUnitsView.setActive(unitsTab);
+        tabBuildingsView.setActive(!unitsTab);
       }));
 
       // Button item setters
@@ -415,18 +415,18 @@ namespace game_general.Views.Game.Hud {
 
       for (var idx = 0; idx < buttons.Length; idx++) {
         var buttonIdx = idx;
-        var w_ = warpables.get(idx);
+        var warpableOpt = warpables.get(idx);
         var button = buttons[idx];
         var buttonSub = buttonSubs[idx];
 
         // Buttons past the end of the list are hidden. For these, the fold still assigns the
         // empty-slot sprite.
-        button.gameObject.SetActive(w_.isDefined);
-        button.binding.blueprint.sprite = w_.fold(
+        button.gameObject.SetActive(warpableOpt.isDefined);
+        button.binding.blueprint.sprite = warpableOpt.fold(
           prefabs.emptySlot, 
           w => w.accept(buttonArt)
         );
-        w_.each(w => {
+        warpableOpt.each(w => {
           button.binding.resources.text = w.warpableObj.cost.ToString();
           // A population cost of zero hides the population field. Its text is left as it was then.
           var showPopulation = w.warpableObj.populationCost != 0;

@@ -374,12 +374,12 @@ namespace game_general.Views.Game.World
             Act<Tpl<Color, bool>> updateStrokeColor = t => t.ua((color, visible) => {
               // by default color is fully bright and you just set lower color in the
               // shadow
-              Color color2 = color.modifySaturation(s => s * 0.8f);
+              Color desaturated = color.modifySaturation(s => s * 0.8f);
               // Movable objects keep full stroke colour in fog; only static objects are darkened
               // by strikeInShadowBrightness.
               Color colorWithVisibility = (visible || movableObjBinding.isDefined)
-                ? color2
-                : color2.modifyBrightness(b => b * ownedObjectData.strikeInShadowBrightness);
+                ? desaturated
+                : desaturated.modifyBrightness(b => b * ownedObjectData.strikeInShadowBrightness);
 
               foreach (var stroke in strokes) {
                 stroke.color = colorWithVisibility;

@@ -476,8 +476,8 @@ namespace game_general.Views.Game.World {
         }
 
         com.beltelor.TLPLib.Reactive.IObservable<Vect2> setupBounds(WBounds bounds, World.BoundsBinding binding) {
-            // The grid lines are raised slightly so they draw over the ground without z-fighting.
-            const float z = 0.04f;
+            // The grid lines are 0.04 wide.
+            const float lineWidth = 0.04f;
             var lineGen = new LineGenerator();
             var size = bounds.size;
             // A grid of size n needs n + 1 lines along each axis. A 10x8 map gets 11 vertical and
@@ -486,13 +486,13 @@ namespace game_general.Views.Game.World {
                 var linePoints = new[] {
                     new Vector3(x, 0), new Vector3(x, size.y),
                 };
-                lineGen.addLine(linePoints, z, false);
+                lineGen.addLine(linePoints, lineWidth, false);
             }
             for (var y = 0; y < size.y + 1; y++) {
                 var linePoints = new[] {
                     new Vector3(0, y), new Vector3(size.x, y),
                 };
-                lineGen.addLine(linePoints, z, false);
+                lineGen.addLine(linePoints, lineWidth, false);
             }
             binding.mesh.mesh = lineGen.createMesh();
             binding.name = bounds.ToString();
@@ -513,7 +513,7 @@ namespace game_general.Views.Game.World {
         ISubscription cameraLock(IRxVal<Option<Focus>> focusedObject) {
             // None = we are free, some = camera is locked to this obj
             var cameraLock = RxRef.a(F.none<Transform>());
-            var coroutine = withTween(
+            var focusTweenSub = withTween(
                 focusedObject,
                 focus => {
                     var evt = focus.target;
@@ -573,7 +573,7 @@ namespace game_general.Views.Game.World {
                                 gameObject, hTime,
                                 _.setEaseType(binding.cameraFocus.easing)
                                  .floatCallbackProp(f => cameraTarget = path.getPointOnPath(f), 0, 1, false)
-                                 .onUpdate(tw)
+                                 .onUpdate(onCameraTweenUpdate)
                             ), "camera positioning"
                         );
                     });
@@ -593,7 +593,7 @@ namespace game_general.Views.Game.World {
                         positionCameraInstantly();
                     }
                 );
-            return coroutine.join(subscription);
+            return focusTweenSub.join(subscription);
         }
 
         WBounds currentlyVisibleBounds() {
@@ -616,7 +616,7 @@ namespace game_general.Views.Game.World {
 
         public static Vector3 worldToView(Vector2 worldPosition) { return new Vector3(worldPosition.x, worldY, worldPosition.y); }
 
-        void tw(AbstractGoTween a) => positionCameraInstantly();
+        void onCameraTweenUpdate(AbstractGoTween a) => positionCameraInstantly();
 
         ISubscription attackAnimation(com.beltelor.TLPLib.Reactive.IObservable<OngoingAttack> attackObs) {
             return attackObs.subscribe(atk => {

@@ -254,11 +254,11 @@ namespace game_general.Views.Game.World.Buildings {
       Transform parent, WarpLinkerBinding prefab
     ) : base(strings, warpLinker, parent, prefab, world, owned(ownedObjectData, world, game, warpLinker, colorer, a => a.ownedObj, cameraT), warpable(warpLinker, a => a.warpable)) {
       // The glow takes the owner's colour and grows from clear to full as the warp completes.
-      track(ownerColorVal.zip(warpLinker.warpableObj.warpState).subscribe(t => setWarpedValProvider(
+      track(ownerColorVal.zip(warpLinker.warpableObj.warpState).subscribe(t => setGlowColor(
         t._1.withAlpha(t._2.isFull ? 1f : (float) t._2.value / t._2.storage)
       )));
     }
 
-    void setWarpedValProvider(Color c) { binding.glowQuad.material.color = c; }
+    void setGlowColor(Color c) { binding.glowQuad.material.color = c; }
   }
 }

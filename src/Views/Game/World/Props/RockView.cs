@@ -8,9 +8,9 @@ using Random = UnityEngine.Random;
 
 namespace game_general.Views.Game.World.Props {
   class RockView : WObjectView<RockInstanceBinding> {
-    public RockView(LocalizedStrings strings, WorldM world, Rock Rock, Transform parent, RockBinding bindingPrefab)
+    public RockView(LocalizedStrings strings, WorldM world, Rock rock, Transform parent, RockBinding bindingPrefab)
     : base (
-      strings, Rock, parent, bindingPrefab, world, None._, None._, None._, None._
+      strings, rock, parent, bindingPrefab, world, None._, None._, None._, None._
     ) {
       // Generate runs before the shadow colour setup so the new rock parts exist when it runs.
       binding.so.generate(binding.transform);
