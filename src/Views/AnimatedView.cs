@@ -52,7 +52,7 @@ namespace game_general.Views
             base.addView<A>(view);
             // Only child views that also animate add to this view's count; the subscription is
             // tracked so it ends with this view.
-            F.opt((object) view as IAnimatedView).each(aView => track(includeAnimations(aView)));
+            F.opt(view as IAnimatedView).each(aView => track(includeAnimations(aView)));
             return view;
         }
 

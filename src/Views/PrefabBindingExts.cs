@@ -41,8 +41,7 @@ namespace game_general.Views
             .get(prefab).getOrElse(() => {
                 var pool_ = new Pool<PooledBinding>(() => {
                     var go = prefab.prefabBinding.gameObject.instantiate();
-                    var b = go.GetComponent<A>();
-                    return b;
+                    return go.GetComponent<A>();
                 },
                 // reset
                 b => {

@@ -39,7 +39,7 @@ namespace game_general.Views
 
             // Pooled bindings go back to their pool for reuse; all others have their game object
             // destroyed.
-            F.opt((object) binding as PooledBinding).voidFold(
+            F.opt(binding as PooledBinding).voidFold(
                 () => Object.Destroy(binding.gameObject),
                 a => a.release()
             );

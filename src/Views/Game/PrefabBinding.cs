@@ -11,7 +11,7 @@ namespace game_general.Views.Game {
   /// </summary>
   public class UnitInfoBinding : UnitInfoInstanceBinding, IPrefabBinding<UnitInfoInstanceBinding> {
     public UnitInfoInstanceBinding prefabBinding {
-      get { return this as UnitInfoInstanceBinding; }
+      get { return this; }
     }
 
     public UnitInfoInstanceBinding instantiate(Transform parent) {

@@ -149,8 +149,7 @@ namespace game_general.Views.Game.World
               return onImmovableChange;
             },
             f => {
-              var f1 = f(binding);
-              return f1.ua(
+              return f(binding).ua(
                 (movableObj, movableObjB) => {
                   Act<WObject.PositionChange> onMove = c => setCurrentTween(() => {
                     var tnCfg = new GoTweenConfig().setEaseType(movableObjB.movement.easing);
@@ -437,8 +436,7 @@ namespace game_general.Views.Game.World
             var areFriends = game.isFriendly(ownedObj.ownedObj.owner.value);
 
             movableObjBinding.each(fm => {
-              var f1 = fm(binding);
-              f1.ua((mObj, mBind) => {
+              fm(binding).ua((mObj, mBind) => {
                 var thrusters = mBind.thrusters.instantiate().ToList();
                 var thrusterRenderers = thrusters.SelectMany(a => 
                   a.GetComponentsInChildren<Renderer>()).ToList();

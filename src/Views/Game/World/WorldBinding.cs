@@ -8,6 +8,6 @@ namespace game_general.Views.Game.World {
     /// The prefab is its own binding, so instantiating copies this world object under the given
     /// parent.
     /// </summary>
-    public WorldInstanceBinding instantiate(Transform parent) { return ((IPrefabBinding<WorldInstanceBinding>) this).doInstantiate(parent); }
+    public WorldInstanceBinding instantiate(Transform parent) { return this.doInstantiate(parent); }
   }
 }

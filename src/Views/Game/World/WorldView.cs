@@ -397,18 +397,16 @@ namespace game_general.Views.Game.World {
 
             var attackLineData = RxVal.optFlatMap(selectedTarget, target => {
                 var opt = target.attackData.map(attackData => {
-                    var value = attackData.fighter.bounds.zip(attackData.targetBoundsVal).map(
+                    return attackData.fighter.bounds.zip(attackData.targetBoundsVal).map(
                         t => t.ua((atkBounds, defBounds) => {
                             // When the attacker moves first, the line starts from the path's
                             // target cell rather than from the attacker's current bounds.
                             var attackerBounds = target.path.map(p => new WBounds(p.target, p.target));
-                            var bounds = new AttackLineView.Data(
+                            return new AttackLineView.Data(
                                 attackerBounds.getOrElse(atkBounds), defBounds, AttackLineView.Modifier.Strong
                             );
-                            return bounds;
                         })
                     );
-                    return value;
                 });
                 return RxVal.extract(opt);
             });
