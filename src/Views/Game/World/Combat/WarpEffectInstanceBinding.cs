@@ -203,11 +203,6 @@ namespace game_general.Views.Game.World.Combat {
         for (int i = 0; i < meshes.Count; i++) {
           Graphics.DrawMesh(meshes[i], transforms[i].localToWorldMatrix, mat, layer: 0, camera: null, submeshIndex: 0, properties: block, castShadows: false, receiveShadows: false);
         }
-        // Handles a finish that was deferred by doFinish. It succeeds as soon as the state reaches
-        // MULTI_GOING.
-        if (doFinish) {
-          multiTurnFinish();
-        }
         yield return null;
       }
     }
