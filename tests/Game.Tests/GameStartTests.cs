@@ -12,12 +12,14 @@ using game_general.Models.Game;
 using game_general.Models.Game.Events;
 using game_general.Models.Game.World;
 using game_general.Models.Game.World.Buildings;
+using game_general.Models.Game.World.Props;
 using game_general.Models.Game.World.Units;
 using game_general.Networking;
 using game_general.Utils;
 using game_general.Views.Game;
 using game_general.Views.Game.World;
 using GameServer;
+using UnityEngine;
 using Xunit;
 using B = game_general.Networking.Messages.Base;
 using G = game_general.Networking.Messages.Game;
@@ -131,6 +133,10 @@ namespace Game.Tests {
         world.changeVisibility(new Vect2[0], new[] { at(scout), at(gate) });
         Assert.True(world.getObj(scout.id).isEmpty);
         Assert.False(world.add(gate));
+        // A prop shown again gets a pooled binding back with only its new 2 or 3 parts.
+        foreach (var prop in world.objects.Where(o => o is Rock || o is Crystal).ToList()) { world.remove(prop.id); world.add(prop); }
+        h.until(() => EngineHost.roots.SelectMany(r => r.GetComponentsInChildren<Transform>()).Where(t => t.name == "Part")
+          .GroupBy(t => t.parent).All(g => g.Count() <= 3), what: "the props' old parts gone");
         var bot = game.otherPlayers.Keys.First();
         Assert.True(game.updatePlayer(bot, st => st.withResources(7)).isRight);
         Assert.Equal(7u, game.stateFor(bot).rightValue.get.resources);

@@ -12,8 +12,8 @@ namespace game_general.Views.Game.World.Props {
     ) : base (
       strings, crystal, parent, bindingPrefab, world, None._, None._, None._, None._
     ) {
-      // Adds new random parts every time it is built; reset() removes nothing, so reused pooled
-      // objects gather extra parts.
+      // Adds new random parts every time it is built; reset() removes them when the binding goes
+      // back to its pool.
       binding.so.generate(binding.transform);
     }
   }

@@ -14,7 +14,7 @@ namespace game_general.Views.Game.World.Props {
   /// </summary>
   public class RockInstanceBinding : PooledBinding {
     public RockSO so;
-    public override void reset() {}
+    public override void reset() { RockSO.removeParts(transform); }
   }
   
   /// <summary>

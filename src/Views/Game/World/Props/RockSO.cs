@@ -52,6 +52,13 @@ namespace game_general.Views.Game.World.Props {
       });
     }
 
+    /// <summary>
+    /// Destroys the parts that generate added under parent; their spin stops with them.
+    /// </summary>
+    public static void removeParts(Transform parent) {
+      foreach (Transform t in parent) if (t.name == "Part") Destroy(t.gameObject);
+    }
+
     static int randomSign() { return Random.Range(0, 2) * 2 - 1; }
 
     /// <summary>
