@@ -67,8 +67,7 @@ namespace game_general.Utils.Behaviours {
 
         if (sharedMesh == null) return;
 
-        // The welded mesh arrives later on a worker thread. Until it does, strokeMesh is null and
-        // nothing is drawn.
+        // Until the welded mesh arrives, strokeMesh is null and nothing is drawn.
         StrokeCache.getMeshAsync(sharedMesh).onSuccess(m => strokeMesh = m);
       }
     }
@@ -142,16 +141,11 @@ namespace game_general.Utils.Behaviours {
         var promise =
           Future.a<Mesh>(
             p => {
-              // Welding runs off the main thread, so it must only read mesh data captured in
-              // AutoWeld, not call other Unity APIs.
-              var thread = new System.Threading.Thread(() => {
-                p.completeSuccess(MeshTools.AutoWeld(source, 1e-6f, 5f));
-              });
-              thread.IsBackground = true;
-              thread.Start();
+              // Welding reads and creates meshes, which Unity allows only on the main thread.
+              p.completeSuccess(MeshTools.AutoWeld(source, 1e-6f, 5f));
             }
           );
-        // The future is cached before it finishes, so concurrent requests share a single weld.
+        // The future is cached, so later requests share a single weld.
         list.Add(F.t(source, promise));
         found = promise;
       }
